@@ -1,0 +1,71 @@
+namespace AForge.Math.Geometry.Fakes
+{
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System.Diagnostics;
+    using System;
+    
+    
+    /// <summary>
+    ///SimpleShapeChecker 的 Stub 类型
+    ///</summary>
+    [DebuggerDisplay("Stub of SimpleShapeChecker")]
+    [DebuggerNonUserCode]
+    [StubClass(typeof(global::AForge.Math.Geometry.SimpleShapeChecker))]
+    public class StubSimpleShapeChecker : global::AForge.Math.Geometry.SimpleShapeChecker, IStub<global::AForge.Math.Geometry.SimpleShapeChecker>, IStubObservable, IPartialStub, IStub
+    {
+        /// <summary>
+        /// Defaults to false, so an untouched stub uses its instance behaviour rather than the base
+        /// implementation.
+        /// </summary>
+        private bool ___callBase;
+        private IStubBehavior ___instanceBehavior;
+        public StubSimpleShapeChecker() {
+            this.InitializeStub();
+        }
+        /// <summary>
+        ///获取或设置一个值，该值指示是否调用基方法而不是回退行为。
+        ///</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+        /// <summary>
+        /// Empty; the constructor calls it, so setup placed here runs for every stub.
+        /// </summary>
+        private void InitializeStub() {
+        }
+        /// <summary>
+        ///返回存根的行为。如果行为未显式设置，
+        ///则返回当前行为。
+        ///</summary>
+        public IStubBehavior InstanceBehavior {
+            get {
+                // Resolved on every read, so a stub without its own behaviour follows later global
+                // changes.
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+        private IStubObserver ___instanceObserver;
+        /// <summary>
+        ///返回存根的观察者。如果观察者未显式设置，
+        ///则返回当前观察者。
+        ///</summary>
+        public IStubObserver InstanceObserver {
+            get {
+                // An unset observer is likewise looked up afresh on each read.
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}
