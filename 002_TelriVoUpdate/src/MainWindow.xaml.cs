@@ -13,6 +13,7 @@ namespace TelriVo.Update
     {
         public MainWindow()
         {
+            InitializeComponent();
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
