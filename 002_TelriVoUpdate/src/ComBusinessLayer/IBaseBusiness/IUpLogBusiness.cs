@@ -1,0 +1,10 @@
+namespace ComBusinessLayer.IBaseBusiness
+{
+    public interface IUpLogBusiness
+    {
+        void UpLoadDBLogALL();
+        void AutoDeleteLogFile();
+        void AutoDeleteHistoryPackage();
+        void AutoDeleteElecDownLog();
+    }
+}
