@@ -3,7 +3,6 @@ namespace AForge.Math.Fakes
     using System;
     using System.Diagnostics;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     
     
     /// <summary>Stub type of AForge.Math.ContinuousHistogram </summary>

@@ -1,5 +1,6 @@
 namespace AForge.Math.Fakes
 {
+	using Microsoft.QualityTools.Testing.Fakes;
 	using Microsoft.QualityTools.Testing.Fakes.Shims;
 	using Microsoft.QualityTools.Testing.Fakes.Stubs;
 	using System;

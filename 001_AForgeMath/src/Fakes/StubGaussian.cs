@@ -11,7 +11,7 @@ namespace AForge.Math.Fakes
     ///</summary>
     [DebuggerDisplay("Stub of Gaussian")]
     [DebuggerNonUserCode()]
-    [Stubs.StubClass(typeof(Gaussian))]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(Gaussian))]
     public class StubGaussian : Gaussian, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<Gaussian>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>

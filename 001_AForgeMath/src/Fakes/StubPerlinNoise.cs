@@ -11,7 +11,7 @@ namespace AForge.Math.Fakes
     ///</summary>
     [DebuggerDisplay("Stub of PerlinNoise")]
     [DebuggerNonUserCode()]
-    [Stubs.StubClass(typeof(PerlinNoise))]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(PerlinNoise))]
     public class StubPerlinNoise : PerlinNoise, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<PerlinNoise>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>

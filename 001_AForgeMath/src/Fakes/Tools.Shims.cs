@@ -2,6 +2,7 @@ namespace AForge.Math.Fakes {
     using System;
     using System.Diagnostics;
     using System.Reflection;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     

@@ -110,7 +110,7 @@ namespace AForge.Math.Random.Fakes {
                 // Uncurrify widens the parameterless delegate to one that also takes the instance
                 // and ignores it. Passing base.Instance limits the shim to this shim's object. The
                 // string must equal the compiled getter name get_Mean.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.ExponentialGenerator), base.Instance, "get_Mean", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.ExponentialGenerator, float>(), typeof(global::AForge.Math.Random.ExponentialGenerator), base.Instance, "get_Mean", typeof(float), new global::System.Type[0]);
             }
         }
         
@@ -118,7 +118,7 @@ namespace AForge.Math.Random.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> Next {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Next", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.ExponentialGenerator), base.Instance, "Next", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.ExponentialGenerator, float>(), typeof(global::AForge.Math.Random.ExponentialGenerator), base.Instance, "Next", typeof(float), new global::System.Type[0]);
             }
         }
         
@@ -126,7 +126,7 @@ namespace AForge.Math.Random.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> RateGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Rate", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.ExponentialGenerator), base.Instance, "get_Rate", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.ExponentialGenerator, float>(), typeof(global::AForge.Math.Random.ExponentialGenerator), base.Instance, "get_Rate", typeof(float), new global::System.Type[0]);
             }
         }
         
@@ -136,7 +136,7 @@ namespace AForge.Math.Random.Fakes {
             set {
                 // The test's Action<int> is widened so that it takes the generator as its first
                 // argument, which is the calling shape of an instance method.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.ExponentialGenerator, int> shim = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.ExponentialGenerator, int> shim = value.Uncurrify<global::AForge.Math.Random.ExponentialGenerator, int>();
                 global::System.Type type = typeof(global::AForge.Math.Random.ExponentialGenerator);
                 global::AForge.Math.Random.ExponentialGenerator instance = base.Instance;
                 string name = "SetSeed";
@@ -153,7 +153,7 @@ namespace AForge.Math.Random.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> VarianceGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Variance", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.ExponentialGenerator), base.Instance, "get_Variance", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.ExponentialGenerator, float>(), typeof(global::AForge.Math.Random.ExponentialGenerator), base.Instance, "get_Variance", typeof(float), new global::System.Type[0]);
             }
         }
         

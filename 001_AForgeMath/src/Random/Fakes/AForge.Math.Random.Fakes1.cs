@@ -109,7 +109,7 @@ namespace AForge.Math.Random.Fakes {
             set {
                 // The delegate ignores the instance that Uncurrify adds, and base.Instance limits
                 // the shim to this one object. "get_Mean" must be the exact compiled getter name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.GaussianGenerator), base.Instance, "get_Mean", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.GaussianGenerator, float>(), typeof(global::AForge.Math.Random.GaussianGenerator), base.Instance, "get_Mean", typeof(float), new global::System.Type[0]);
             }
         }
         
@@ -117,7 +117,7 @@ namespace AForge.Math.Random.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> Next {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Next", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.GaussianGenerator), base.Instance, "Next", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.GaussianGenerator, float>(), typeof(global::AForge.Math.Random.GaussianGenerator), base.Instance, "Next", typeof(float), new global::System.Type[0]);
             }
         }
         
@@ -127,7 +127,7 @@ namespace AForge.Math.Random.Fakes {
             set {
                 // Uncurrify adapts the test's Action<int> so it also accepts the generator,
                 // matching the instance method SetSeed(int).
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.GaussianGenerator, int> shim = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.GaussianGenerator, int> shim = value.Uncurrify<global::AForge.Math.Random.GaussianGenerator, int>();
                 global::System.Type type = typeof(global::AForge.Math.Random.GaussianGenerator);
                 global::AForge.Math.Random.GaussianGenerator instance = base.Instance;
                 string name = "SetSeed";
@@ -145,7 +145,7 @@ namespace AForge.Math.Random.Fakes {
             set {
                 // StdDev exists only on the Gaussian shim, and, as with the other getters, the
                 // string must be the compiled accessor name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.GaussianGenerator), base.Instance, "get_StdDev", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.GaussianGenerator, float>(), typeof(global::AForge.Math.Random.GaussianGenerator), base.Instance, "get_StdDev", typeof(float), new global::System.Type[0]);
             }
         }
         
@@ -153,7 +153,7 @@ namespace AForge.Math.Random.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> VarianceGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Variance", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.GaussianGenerator), base.Instance, "get_Variance", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.GaussianGenerator, float>(), typeof(global::AForge.Math.Random.GaussianGenerator), base.Instance, "get_Variance", typeof(float), new global::System.Type[0]);
             }
         }
         

@@ -93,7 +93,7 @@ namespace AForge.Math.Random.Fakes {
             set {
                 // Uncurrify lets a parameterless delegate stand in for an instance getter by
                 // ignoring the instance. base.Instance keeps the shim on this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.StandardGenerator), base.Instance, "get_Mean", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.StandardGenerator, float>(), typeof(global::AForge.Math.Random.StandardGenerator), base.Instance, "get_Mean", typeof(float), new global::System.Type[0]);
             }
         }
         
@@ -101,7 +101,7 @@ namespace AForge.Math.Random.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> Next {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Next", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.StandardGenerator), base.Instance, "Next", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.StandardGenerator, float>(), typeof(global::AForge.Math.Random.StandardGenerator), base.Instance, "Next", typeof(float), new global::System.Type[0]);
             }
         }
         
@@ -111,7 +111,7 @@ namespace AForge.Math.Random.Fakes {
             set {
                 // The test's Action<int> is widened to accept the generator first, which is the
                 // shape of the instance method SetSeed(int).
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.StandardGenerator, int> shim = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.StandardGenerator, int> shim = value.Uncurrify<global::AForge.Math.Random.StandardGenerator, int>();
                 global::System.Type type = typeof(global::AForge.Math.Random.StandardGenerator);
                 global::AForge.Math.Random.StandardGenerator instance = base.Instance;
                 string name = "SetSeed";
@@ -128,7 +128,7 @@ namespace AForge.Math.Random.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> VarianceGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Variance", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::AForge.Math.Random.StandardGenerator), base.Instance, "get_Variance", typeof(float), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.StandardGenerator, float>(), typeof(global::AForge.Math.Random.StandardGenerator), base.Instance, "get_Variance", typeof(float), new global::System.Type[0]);
             }
         }
         
