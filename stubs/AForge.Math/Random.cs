@@ -1,4 +1,7 @@
-// Stand-in for AForge.Math, written from part 001's calls: AForge.Math.Random.
+// Stand-in for AForge.Math, written from part 001's calls: AForge.Math.Random. A seed makes a generator's sequence
+// repeatable; without one, it is seeded by the system.
+using System;
+
 namespace AForge.Math.Random
 {
     public interface IRandomNumberGenerator
@@ -12,9 +15,12 @@ namespace AForge.Math.Random
         void SetSeed(int seed);
     }
 
-    public class UniformOneGenerator
+    /// <summary>
+    /// Uniform numbers in [0, 1).
+    /// </summary>
+    public class UniformOneGenerator : IRandomNumberGenerator
     {
-        protected System.Random rand;
+        private System.Random rand;
 
         public UniformOneGenerator()
         {
@@ -25,9 +31,26 @@ namespace AForge.Math.Random
         {
             rand = new System.Random(seed);
         }
+
+        public float Mean { get { return 0.5f; } }
+
+        public float Variance { get { return 1f / 12; } }
+
+        public float Next()
+        {
+            return (float)rand.NextDouble();
+        }
+
+        public void SetSeed(int seed)
+        {
+            rand = new System.Random(seed);
+        }
     }
 
-    public class UniformGenerator
+    /// <summary>
+    /// Uniform numbers in [range.Min, range.Max).
+    /// </summary>
+    public class UniformGenerator : IRandomNumberGenerator
     {
         private UniformOneGenerator rand;
         private Range range;
@@ -43,11 +66,39 @@ namespace AForge.Math.Random
             rand = new UniformOneGenerator(seed);
             this.range = range;
         }
+
+        public Range Range { get { return range; } }
+
+        public float Mean { get { return (range.Min + range.Max) / 2; } }
+
+        public float Variance
+        {
+            get
+            {
+                float length = range.Max - range.Min;
+                return length * length / 12;
+            }
+        }
+
+        public float Next()
+        {
+            return range.Min + rand.Next() * (range.Max - range.Min);
+        }
+
+        public void SetSeed(int seed)
+        {
+            rand.SetSeed(seed);
+        }
     }
 
-    public class StandardGenerator
+    /// <summary>
+    /// Standard normal numbers (mean 0, variance 1), by the Box-Muller transform.
+    /// </summary>
+    public class StandardGenerator : IRandomNumberGenerator
     {
         private UniformOneGenerator rand;
+        private float second;
+        private bool haveSecond;
 
         public StandardGenerator()
         {
@@ -58,9 +109,34 @@ namespace AForge.Math.Random
         {
             rand = new UniformOneGenerator(seed);
         }
+
+        public float Mean { get { return 0; } }
+
+        public float Variance { get { return 1; } }
+
+        public float Next()
+        {
+            if (haveSecond)
+            {
+                haveSecond = false;
+                return second;
+            }
+            double u1 = 1.0 - rand.Next();
+            double u2 = rand.Next();
+            double r = System.Math.Sqrt(-2 * System.Math.Log(u1));
+            second = (float)(r * System.Math.Sin(2 * System.Math.PI * u2));
+            haveSecond = true;
+            return (float)(r * System.Math.Cos(2 * System.Math.PI * u2));
+        }
+
+        public void SetSeed(int seed)
+        {
+            rand.SetSeed(seed);
+            haveSecond = false;
+        }
     }
 
-    public class GaussianGenerator
+    public class GaussianGenerator : IRandomNumberGenerator
     {
         private StandardGenerator rand;
         private float mean;
@@ -79,9 +155,28 @@ namespace AForge.Math.Random
             this.mean = mean;
             this.stdDev = stdDev;
         }
+
+        public float Mean { get { return mean; } }
+
+        public float StdDev { get { return stdDev; } }
+
+        public float Variance { get { return stdDev * stdDev; } }
+
+        public float Next()
+        {
+            return mean + stdDev * rand.Next();
+        }
+
+        public void SetSeed(int seed)
+        {
+            rand.SetSeed(seed);
+        }
     }
 
-    public class ExponentialGenerator
+    /// <summary>
+    /// Exponentially distributed numbers with the given rate, by inverting the distribution function.
+    /// </summary>
+    public class ExponentialGenerator : IRandomNumberGenerator
     {
         private UniformOneGenerator rand;
         private float rate;
@@ -96,6 +191,22 @@ namespace AForge.Math.Random
         {
             rand = new UniformOneGenerator(seed);
             this.rate = rate;
+        }
+
+        public float Rate { get { return rate; } }
+
+        public float Mean { get { return 1 / rate; } }
+
+        public float Variance { get { return 1 / (rate * rate); } }
+
+        public float Next()
+        {
+            return (float)(-System.Math.Log(1 - rand.Next()) / rate);
+        }
+
+        public void SetSeed(int seed)
+        {
+            rand.SetSeed(seed);
         }
     }
 }
