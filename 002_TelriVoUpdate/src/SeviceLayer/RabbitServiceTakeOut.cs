@@ -1,22 +1,34 @@
-using System;
+using ComBusinessLayer.BaseBusiness;
+using Newtonsoft.Json.Linq;
+using RabbitMQ.Client.Events;
+using TelriVo.Update.Model;
 
 namespace SeviceLayer
 {
+    /// <summary>
+    /// Receives the store's take-away orders from the durable queue takeout.{sid}, bound by that same routing key.
+    /// </summary>
     public class RabbitServiceTakeOut
     {
+        private readonly RabbitConsumer consumer;
+
         public RabbitServiceTakeOut(string account, string sid, string machno)
         {
-            throw new NotSupportedException();
+            consumer = new RabbitConsumer("takeout." + sid, "takeout." + sid);
         }
 
         public void Receive()
         {
-            throw new NotSupportedException();
+            consumer.Consume((JObject obj, BasicDeliverEventArgs e) =>
+            {
+                CommBusiness.mallOrderBusuness.Update(obj);
+                return ProcessingResultsEnum.Accept;
+            });
         }
 
         public void Stop()
         {
-            throw new NotSupportedException();
+            consumer.Stop();
         }
     }
 }

@@ -1,6 +1,9 @@
 using System;
 using Models;
+using Models.DBModels;
+using MySqlConnector;
 using SeviceLayer;
+using TelriVo.Update;
 
 namespace ComBusinessLayer.BaseBusiness
 {
@@ -41,9 +44,43 @@ namespace ComBusinessLayer.BaseBusiness
             return DBService.GetParameter(Constants.MachGetTakeOutOrderFlag);
         }
 
+        /// <summary>
+        /// This store's sid; the parameters are loaded for the updater's account when they are not yet.
+        /// </summary>
         public static int GetSID()
         {
+            if (systemParam == null)
+            {
+                systemParam = LoadSystemParam(UpdateProgram.Account);
+            }
             return systemParam.sid;
+        }
+
+        /// <summary>
+        /// The parameters of the store whose sys_store row has this account, or null when there is none.
+        /// </summary>
+        public static SystemParam LoadSystemParam(string account)
+        {
+            using (MySqlConnection conn = DbService.DbHelper.Open())
+            using (MySqlCommand cmd = new MySqlCommand("select `sid`, `spid`, `name`, `account` from `sys_store` where `account` = @account", conn))
+            {
+                cmd.Parameters.AddWithValue("@account", account);
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                {
+                    if (!reader.Read())
+                    {
+                        return null;
+                    }
+                    sys_store_Model store = new sys_store_Model
+                    {
+                        sid = reader.GetInt32(0),
+                        spid = reader.IsDBNull(1) ? 0 : reader.GetInt32(1),
+                        name = reader.IsDBNull(2) ? null : reader.GetString(2),
+                        account = reader.GetString(3)
+                    };
+                    return new SystemParam { sid = store.sid, spid = store.spid, StoreInfo = store };
+                }
+            }
         }
 
         /// <summary>
