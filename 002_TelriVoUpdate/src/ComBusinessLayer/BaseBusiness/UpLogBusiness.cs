@@ -8,9 +8,27 @@ namespace ComBusinessLayer.BaseBusiness
 {
     public class UpLogBusiness : IUpLogBusiness
     {
+        /// <summary>
+        /// Uploads every file of the log folder, naming the store and the machine.
+        /// </summary>
         public void UpLoadDBLogALL()
         {
-            throw new NotSupportedException();
+            string folder = Log4NetService.LogFolder;
+            if (!Directory.Exists(folder))
+            {
+                return;
+            }
+            foreach (string file in Directory.GetFiles(folder))
+            {
+                byte[] content;
+                using (FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (MemoryStream copy = new MemoryStream())
+                {
+                    stream.CopyTo(copy);
+                    content = copy.ToArray();
+                }
+                ClientSynBusiness.Post("log?store=" + Uri.EscapeDataString(CommBusiness.systemParam.StoreInfo.account) + "&machno=" + Uri.EscapeDataString(CommBusiness.MachNo) + "&name=" + Uri.EscapeDataString(Path.GetFileName(file)), content);
+            }
         }
 
         public void AutoDeleteLogFile()
