@@ -266,7 +266,7 @@ namespace AForgeMath.Tests
         [Fact]
         public void EveryShimSetterFindsItsMember()
         {
-            string[] namespaces = { "AForge.Math.Fakes", "AForge.Math.Metrics.Fakes", "AForge.Math.Random.Fakes" };
+            string[] namespaces = { "AForge.Math.Fakes", "AForge.Math.Metrics.Fakes", "AForge.Math.Random.Fakes", "AForge.Math.Geometry.Fakes" };
             int setters = 0;
             using (ShimsContext.Create())
             {
@@ -284,7 +284,7 @@ namespace AForgeMath.Tests
                     }
                 }
             }
-            Assert.True(setters > 300, setters.ToString());
+            Assert.True(setters > 450, setters.ToString());
         }
     }
 }
