@@ -126,22 +126,20 @@ namespace AForge.Math
 
         public double Function(double x)
         {
-            double frequency = initFrequency, amplitude = initAmplitude, sum = 0;
-            for (int i = 0; i < octaves; i++)
-            {
-                sum += SmoothedNoise(x * frequency) * amplitude;
-                frequency *= 2;
-                amplitude *= persistence;
-            }
-            return sum;
+            return SumOfOctaves(frequency => SmoothedNoise(x * frequency));
         }
 
         public double Function2D(double x, double y)
         {
+            return SumOfOctaves(frequency => SmoothedNoise(x * frequency, y * frequency));
+        }
+
+        private double SumOfOctaves(Func<double, double> noiseAt)
+        {
             double frequency = initFrequency, amplitude = initAmplitude, sum = 0;
             for (int i = 0; i < octaves; i++)
             {
-                sum += SmoothedNoise(x * frequency, y * frequency) * amplitude;
+                sum += noiseAt(frequency) * amplitude;
                 frequency *= 2;
                 amplitude *= persistence;
             }
