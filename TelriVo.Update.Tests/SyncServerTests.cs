@@ -113,10 +113,11 @@ namespace TelriVo.Update.Tests
         }
 
         [Fact]
-        public void LogUploadSendsTheLogFilesThenTheUploadFlag()
+        public void LogUploadSendsTheLogFilesUnderTheServiceMachineThenTheUploadFlag()
         {
-            UpdateProgram.Account = "acc2";
-            UpdateProgram.MachNo = "M2";
+            Clear("sys_store");
+            DbService.DbHelper.ExecuteSql("insert into sys_store (sid, spid, name, account) values (8, 1, 'store', 'acc2')");
+            new RabbitService("acc2", "S2", "M2", 0, "update");
             Log4NetService.NotesToFile("before upload");
             StartServer();
             JObject message = Message(850);

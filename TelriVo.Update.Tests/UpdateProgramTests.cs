@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Threading;
@@ -88,6 +89,37 @@ namespace TelriVo.Update.Tests
                     UpdateProgram.Exit();
                 }
                 WaitFor(() => Consumers(channel, "S1.M1.update") == 0 && Consumers(channel, "takeout.7") == 0);
+            }
+        }
+
+        [Fact]
+        public void UpdateLoopConsumesAgainAfterTheBrokerClosesItsConnection()
+        {
+            Clear("t_bi_parameter", "sys_store");
+            DbService.DbHelper.ExecuteSql("insert into sys_store (sid, spid, name, account) values (7, 1, 'store', 'acc1')");
+            CommBusiness.systemParam = null;
+            UpdateProgram.Start(1, "acc1", "S1", "M1");
+            try
+            {
+                using (IConnection connection = Connect())
+                using (IModel channel = connection.CreateModel())
+                {
+                    WaitFor(() => Consumers(channel, "S1.M1.update") == 1);
+                }
+                Process.Start(new ProcessStartInfo("rabbitmqctl", "close_all_connections test") { UseShellExecute = false }).WaitForExit();
+                using (IConnection connection = Connect())
+                using (IModel channel = connection.CreateModel())
+                {
+                    WaitFor(() => Consumers(channel, "S1.M1.update") == 1);
+                    JObject status = Message(634);
+                    status[Key(1090)] = "8";
+                    Publish(channel, "x.S1", status);
+                    WaitFor(() => Parameter(Constants.RabbitServerStatusFlag) == "8");
+                }
+            }
+            finally
+            {
+                UpdateProgram.Exit();
             }
         }
     }

@@ -48,7 +48,8 @@ namespace SeviceLayer
                     channel.QueueDeclare(queue, true, false, false, null);
                     channel.QueueBind(queue, exchange, bindingKey);
                     channel.BasicQos(0, 1, false);
-                    connection.ConnectionShutdown += (sender, e) => done.Set();
+                    ManualResetEvent closed = new ManualResetEvent(false);
+                    connection.ConnectionShutdown += (sender, e) => closed.Set();
                     EventingBasicConsumer consumer = new EventingBasicConsumer(channel);
                     consumer.Received += (sender, e) =>
                     {
@@ -72,7 +73,7 @@ namespace SeviceLayer
                         }
                     };
                     channel.BasicConsume(queue, false, consumer);
-                    done.WaitOne();
+                    WaitHandle.WaitAny(new WaitHandle[] { done, closed });
                     return stopped ? 1 : 0;
                 }
             }

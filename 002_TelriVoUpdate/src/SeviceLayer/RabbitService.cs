@@ -19,6 +19,7 @@ namespace SeviceLayer
         {
             this.log = log;
             consumer = new RabbitConsumer(storecode + "." + machno + "." + subscribe, "#." + storecode);
+            CommBusiness.MachNo = machno;
             if (CommBusiness.systemParam == null)
             {
                 CommBusiness.systemParam = CommBusiness.LoadSystemParam(account);

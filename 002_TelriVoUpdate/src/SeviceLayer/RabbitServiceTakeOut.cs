@@ -1,3 +1,4 @@
+using System.Threading;
 using ComBusinessLayer.BaseBusiness;
 using Newtonsoft.Json.Linq;
 using RabbitMQ.Client.Events;
@@ -17,13 +18,19 @@ namespace SeviceLayer
             consumer = new RabbitConsumer("takeout." + sid, "takeout." + sid);
         }
 
+        /// <summary>
+        /// Receives until Stop(); a failed connection is tried again after three seconds.
+        /// </summary>
         public void Receive()
         {
-            consumer.Consume((JObject obj, BasicDeliverEventArgs e) =>
+            while (consumer.Consume((JObject obj, BasicDeliverEventArgs e) =>
             {
                 CommBusiness.mallOrderBusuness.Update(obj);
                 return ProcessingResultsEnum.Accept;
-            });
+            }) != 1)
+            {
+                Thread.Sleep(3000);
+            }
         }
 
         public void Stop()
