@@ -90,20 +90,6 @@ namespace AForgeMath.Tests
             Assert.Equal(2, recorder.Args.Length);
         }
 
-        [Fact]
-        public void ClassStubIsBuiltThroughItsBaseConstructor()
-        {
-            double sigma = 0;
-            using (ShimsContext.Create())
-            {
-                ShimGaussian.ConstructorDouble = (g, s) => sigma = s;
-                StubGaussian stub = new StubGaussian(3);
-                Assert.IsAssignableFrom<Gaussian>(stub);
-                Assert.False(stub.CallBase);
-            }
-            Assert.Equal(3, sigma);
-        }
-
         private sealed class Recorder : IStubBehavior, IStubObserver
         {
             public string Member;

@@ -88,9 +88,9 @@ namespace AForge.Math.Geometry
             b = float.IsInfinity(k) ? start.X : start.Y - k * start.X;
         }
 
-        // Theta is the angle of the line's direction from the X axis.
+        // Theta is the angle of the line's direction from the X axis; the direction is rounded so that a right angle's is exact.
         private Line(Point point, float theta)
-            : this(point, new Point(point.X + (float)System.Math.Cos(theta * System.Math.PI / 180), point.Y + (float)System.Math.Sin(theta * System.Math.PI / 180)))
+            : this(point, new Point(point.X + (float)System.Math.Round(System.Math.Cos(theta * System.Math.PI / 180), 15), point.Y + (float)System.Math.Round(System.Math.Sin(theta * System.Math.PI / 180), 15)))
         {
         }
 
@@ -225,9 +225,10 @@ namespace AForge.Math.Geometry
             return p.HasValue && Contains(p.Value) && other.Contains(p.Value) ? p : null;
         }
 
+        // The tolerance grows with the coordinates, as the float error of the intersection does.
         private bool Contains(Point p)
         {
-            const float tolerance = 1e-4f;
+            float tolerance = 1e-4f + 1e-5f * System.Math.Max(System.Math.Abs(p.X), System.Math.Abs(p.Y));
             return p.X >= System.Math.Min(start.X, end.X) - tolerance && p.X <= System.Math.Max(start.X, end.X) + tolerance
                 && p.Y >= System.Math.Min(start.Y, end.Y) - tolerance && p.Y <= System.Math.Max(start.Y, end.Y) + tolerance;
         }
@@ -274,8 +275,8 @@ namespace AForge.Math.Geometry
         }
 
         /// <summary>
-        /// A corner beside the longest diagonal is taken only when it lies further from that diagonal than this share of
-        /// its length; otherwise the cloud has three corners.
+        /// A corner is taken only when it lies further from the side or diagonal it is looked for beside than this share
+        /// of the furthest corner's distance from the longest diagonal.
         /// </summary>
         public static float QuadrilateralRelativeDistortionLimit
         {
@@ -366,8 +367,8 @@ namespace AForge.Math.Geometry
         }
 
         /// <summary>
-        /// Three or four corners, in order around the cloud: the two ends of its longest extent, and the furthest point
-        /// on each side of the line between them.
+        /// Three or four corners, in order around the cloud: the two ends of its longest extent, the furthest point on
+        /// each side of the line between them and, when one side has none, the furthest point outside another side.
         /// </summary>
         public static List<IntPoint> FindQuadrilateralCorners(IEnumerable<IntPoint> cloud)
         {
@@ -378,11 +379,32 @@ namespace AForge.Math.Geometry
             IntPoint b, d;
             float db, dd;
             GetFurthestPointsFromLine(points, a, c, out b, out db, out d, out dd);
-            float limit = quadrilateralRelativeDistortionLimit * GeometryTools.Distance(GeometryTools.ToPoint(a), GeometryTools.ToPoint(c));
+            float limit = quadrilateralRelativeDistortionLimit * System.Math.Max(db, dd);
             List<IntPoint> corners = new List<IntPoint> { a };
             if (db > limit) corners.Add(b);
             corners.Add(c);
             if (dd > limit) corners.Add(d);
+            if (corners.Count == 3)
+            {
+                int side = 0;
+                IntPoint fourth = a;
+                float furthest = limit;
+                for (int i = 0; i < 3; i++)
+                {
+                    IntPoint p1 = corners[i], p2 = corners[(i + 1) % 3], left, right;
+                    float dl, dr;
+                    GetFurthestPointsFromLine(points, p1, p2, out left, out dl, out right, out dr);
+                    // Outside is the side away from the third corner.
+                    bool outsideIsLeft = SignedDistance(corners[(i + 2) % 3], p1, p2) < 0;
+                    if ((outsideIsLeft ? dl : dr) > furthest)
+                    {
+                        furthest = outsideIsLeft ? dl : dr;
+                        fourth = outsideIsLeft ? left : right;
+                        side = i + 1;
+                    }
+                }
+                if (side > 0) corners.Insert(side, fourth);
+            }
             return corners;
         }
 
@@ -567,7 +589,6 @@ namespace AForge.Math.Geometry
     /// </summary>
     public class SimpleShapeChecker
     {
-        private readonly FlatAnglesOptimizer flatAngles = new FlatAnglesOptimizer(160);
         private float minAcceptableDistortion = 0.5f;
         private float relativeDistortionLimit = 0.03f;
         private float angleError = 7;
@@ -658,11 +679,11 @@ namespace AForge.Math.Geometry
         }
 
         /// <summary>
-        /// The corners of the convex hull with its nearly flat corners removed, when the edge points fit that polygon.
+        /// The shape's corners, when the edge points fit that polygon.
         /// </summary>
         public bool IsConvexPolygon(List<IntPoint> edgePoints, out List<IntPoint> corners)
         {
-            corners = flatAngles.OptimizeShape(new GrahamConvexHull().FindHull(edgePoints));
+            corners = GetShapeCorners(edgePoints);
             return CheckIfPointsFitShape(edgePoints, corners);
         }
 

@@ -145,6 +145,7 @@ namespace AForge.Math.Geometry
         private float focalLength;
         private readonly V normal, e1, e2;
         private readonly double[,] pseudoInverse = new double[2, 3];
+        private readonly double[] weights = new double[3];
         private Matrix3x3 bestRotation, alternateRotation;
         private Vector3 bestTranslation, alternateTranslation;
         private float bestError, alternateError;
@@ -180,6 +181,8 @@ namespace AForge.Math.Geometry
             {
                 pseudoInverse[0, n] = (p11 * p[n, 0] - p01 * p[n, 1]) / det;
                 pseudoInverse[1, n] = (-p01 * p[n, 0] + p00 * p[n, 1]) / det;
+                // The weights for which the sum of weights[n] times model vector n is zero.
+                weights[n] = p[(n + 1) % 3, 0] * p[(n + 2) % 3, 1] - p[(n + 1) % 3, 1] * p[(n + 2) % 3, 0];
             }
         }
 
@@ -203,7 +206,8 @@ namespace AForge.Math.Geometry
             V.CheckPoints(points);
             Matrix3x3 r1, r2;
             Vector3 t1, t2;
-            Solve(points, new double[3], out r1, out t1, out r2, out t2);
+            double[] depths = Depths(points);
+            Solve(points, depths ?? new double[3], depths != null, out r1, out t1, out r2, out t2);
             float error1 = Iterate(points, ref r1, ref t1);
             float error2 = Iterate(points, ref r2, ref t2);
             if (error1 <= error2)
@@ -230,11 +234,14 @@ namespace AForge.Math.Geometry
 
         /// <summary>
         /// Refines a pose: each step takes the model's depths from the pose, solves again, and keeps the solution nearer
-        /// to the pose it started from. Returns the final pose's error.
+        /// to the pose it started from. Hands back the pose with the lowest error met, the start included, and returns
+        /// that error.
         /// </summary>
         private float Iterate(Point[] points, ref Matrix3x3 rotation, ref Vector3 translation)
         {
-            float error = GetError(points, rotation, translation);
+            float error = GetError(points, rotation, translation), lowest = error;
+            Matrix3x3 lowestRotation = rotation;
+            Vector3 lowestTranslation = translation;
             for (int iteration = 0; iteration < maxIterations; iteration++)
             {
                 V k = new V(rotation.V20, rotation.V21, rotation.V22);
@@ -243,11 +250,17 @@ namespace AForge.Math.Geometry
                 for (int n = 0; n < 3; n++) eps[n] = (new V(model[n + 1]) - new V(model[0])).Dot(k) / z0;
                 Matrix3x3 r1, r2;
                 Vector3 t1, t2;
-                Solve(points, eps, out r1, out t1, out r2, out t2);
+                Solve(points, eps, false, out r1, out t1, out r2, out t2);
                 bool first = new V(r1.V20, r1.V21, r1.V22).Dot(k) >= new V(r2.V20, r2.V21, r2.V22).Dot(k);
                 rotation = first ? r1 : r2;
                 translation = first ? t1 : t2;
                 float next = GetError(points, rotation, translation);
+                if (next < lowest)
+                {
+                    lowest = next;
+                    lowestRotation = rotation;
+                    lowestTranslation = translation;
+                }
                 bool done = System.Math.Abs(next - error) < 1e-6;
                 error = next;
                 if (done)
@@ -255,7 +268,28 @@ namespace AForge.Math.Geometry
                     break;
                 }
             }
-            return error;
+            rotation = lowestRotation;
+            translation = lowestTranslation;
+            return lowest;
+        }
+
+        /// <summary>
+        /// The depth corrections that the image points give through the model plane: the camera points C = Z·(x, y, f) / f
+        /// meet the weights' relation too, which fixes each depth relative to the reference point's. Null when three
+        /// model points are in line.
+        /// </summary>
+        private double[] Depths(Point[] points)
+        {
+            V b = new V(points[0].X, points[0].Y, focalLength) * (weights[0] + weights[1] + weights[2]);
+            V c1 = new V(points[1].X, points[1].Y, focalLength) * weights[0];
+            V c2 = new V(points[2].X, points[2].Y, focalLength) * weights[1];
+            V c3 = new V(points[3].X, points[3].Y, focalLength) * weights[2];
+            double det = c1.Dot(c2.Cross(c3));
+            if (!(System.Math.Abs(det) > 1e-9 * c1.Length * c2.Length * c3.Length))
+            {
+                return null;
+            }
+            return new[] { b.Dot(c2.Cross(c3)) / det - 1, c1.Dot(b.Cross(c3)) / det - 1, c1.Dot(c2.Cross(b)) / det - 1 };
         }
 
         private float GetError(Point[] points, Matrix3x3 rotation, Vector3 translation)
@@ -265,21 +299,36 @@ namespace AForge.Math.Geometry
 
         /// <summary>
         /// The two poses that fit the image points for the given depth corrections: I and J lie off the model plane
-        /// by the amounts λ and μ along its normal that make them orthogonal and of equal length.
+        /// by the amounts λ and μ along its normal that make them orthogonal and of equal length, or, for depths
+        /// measured from the image, that the camera's view of the plane gives.
         /// </summary>
-        private void Solve(Point[] points, double[] eps, out Matrix3x3 r1, out Vector3 t1, out Matrix3x3 r2, out Vector3 t2)
+        private void Solve(Point[] points, double[] eps, bool measured, out Matrix3x3 r1, out Vector3 t1, out Matrix3x3 r2, out Vector3 t2)
         {
-            double[] x = new double[3], y = new double[3];
+            double[] x = new double[3], y = new double[3], z = new double[3];
             for (int n = 0; n < 3; n++)
             {
                 x[n] = points[n + 1].X * (1 + eps[n]) - points[0].X;
                 y[n] = points[n + 1].Y * (1 + eps[n]) - points[0].Y;
+                z[n] = focalLength * eps[n];
             }
-            V i0 = InPlane(x), j0 = InPlane(y);
-            // (λ + iμ)² = (|J0|² - |I0|²) - 2i(I0·J0)
-            double re = j0.Dot(j0) - i0.Dot(i0), im = -2 * i0.Dot(j0);
-            double modulus = System.Math.Sqrt(System.Math.Sqrt(re * re + im * im)), angle = System.Math.Atan2(im, re) / 2;
-            double lambda = modulus * System.Math.Cos(angle), mu = modulus * System.Math.Sin(angle);
+            V i0 = InPlane(x), j0 = InPlane(y), k0 = InPlane(z);
+            double lambda, mu;
+            if (measured)
+            {
+                // (x, y, z) is then the scaled camera view of each model vector; the views u, w of e1, e2 give the
+                // normal's view u × w, whose first two components are λ and μ times the scale.
+                V m = new V(i0.Dot(e1), j0.Dot(e1), k0.Dot(e1)).Cross(new V(i0.Dot(e2), j0.Dot(e2), k0.Dot(e2)));
+                lambda = m.X / System.Math.Sqrt(m.Length);
+                mu = m.Y / System.Math.Sqrt(m.Length);
+            }
+            else
+            {
+                // (λ + iμ)² = (|J0|² - |I0|²) - 2i(I0·J0)
+                double re = j0.Dot(j0) - i0.Dot(i0), im = -2 * i0.Dot(j0);
+                double modulus = System.Math.Sqrt(System.Math.Sqrt(re * re + im * im)), angle = System.Math.Atan2(im, re) / 2;
+                lambda = modulus * System.Math.Cos(angle);
+                mu = modulus * System.Math.Sin(angle);
+            }
             Candidate(points, i0 + normal * lambda, j0 + normal * mu, out r1, out t1);
             Candidate(points, i0 - normal * lambda, j0 - normal * mu, out r2, out t2);
         }

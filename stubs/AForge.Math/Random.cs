@@ -38,7 +38,8 @@ namespace AForge.Math.Random
 
         public float Next()
         {
-            return (float)rand.NextDouble();
+            // 24 bits fill a float's mantissa, so the largest value stays below 1.
+            return rand.Next(1 << 24) / (float)(1 << 24);
         }
 
         public void SetSeed(int seed)
