@@ -1,3 +1,5 @@
+using System;
+using ComBusinessLayer.BaseBusiness;
 using Xunit;
 using static TelriVo.Update.Tests.TestDb;
 
@@ -41,6 +43,13 @@ namespace TelriVo.Update.Tests
         {
             UpdateTableService.Update("t_no_such_table", "[{\"id\":1}]", "");
             Assert.Equal(0, Count("t_bi_parameter"));
+        }
+
+        [Fact]
+        public void LabelPrintStateIsBackOnAfterAFailedReplace()
+        {
+            Assert.ThrowsAny<Exception>(() => UpdateTableService.Update("t_label_print_flow", "not json", ""));
+            Assert.True(CommBusiness.LabelPprintflowState);
         }
 
         [Fact]

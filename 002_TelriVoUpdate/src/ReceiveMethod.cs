@@ -34,6 +34,12 @@ namespace TelriVo.Update
         public const int WM_COPYDATA = 74;
 
         /// <summary>
+        /// The last label id handed out. The next batch's timestamp base is never below it, so a
+        /// batch within the same seconds as the one before does not repeat its ids.
+        /// </summary>
+        private static long lastLabelId;
+
+        /// <summary>
         /// Every message must carry both the type field and the time field. If either key is
         /// missing, the indexer returns null and ToString throws before any branch runs. That
         /// exception is not caught here, so it goes back to the caller.
@@ -431,11 +437,13 @@ namespace TelriVo.Update
             long num2 = 1L;
             // Label ids are built as this timestamp plus a counter that keeps rising across all
             // pages. With a timestamp of 1700000000, the first label gets 1700000001 and the next
-            // 1700000002, so ids stay unique within one run.
-            long tenTimestamp = long.Parse(CommBusiness.GetTenTimestamp());
+            // 1700000002, so ids stay unique within one run. The base is never below the last id
+            // handed out, so a later run within the same seconds does not repeat them.
+            long tenTimestamp = Math.Max(long.Parse(CommBusiness.GetTenTimestamp()), lastLabelId);
             List<t_bi_product_Model> list = new List<t_bi_product_Model>();
             List<t_bi_product_Model> list2 = new List<t_bi_product_Model>();
             List<t_label_queue_info_Model> list3 = new List<t_label_queue_info_Model>();
+            List<t_label_queue_info_Model> list4 = new List<t_label_queue_info_Model>();
             do
             {
                 num++;
@@ -445,6 +453,7 @@ namespace TelriVo.Update
                 foreach (t_label_queue_info_Model t_label_queue_info_Model in list3)
                 {
                     t_label_queue_info_Model.id = tenTimestamp + num2;
+                    lastLabelId = t_label_queue_info_Model.id;
                     t_label_queue_info_Model.sid = CommBusiness.systemParam.sid;
                     t_label_queue_info_Model.spid = CommBusiness.systemParam.spid;
                     t_label_queue_info_Model.storename = CommBusiness.systemParam.StoreInfo.name;
@@ -455,6 +464,7 @@ namespace TelriVo.Update
                     t_label_queue_info_Model.operatetime = new DateTime?(DateTime.Now);
                     num2 += 1L;
                 }
+                list4.AddRange(list3);
                 if (list == null)
                 {
                     flag = false;
@@ -476,7 +486,7 @@ namespace TelriVo.Update
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-730605298 ^ -730603904) + Enumerable.Count<t_bi_product_Model>(list2).ToString() + StringResolver.Lookup.Resolve(unchecked(-(-926635990)) ^ 926634110));
                 DBBusiness.ParamBusiness.UpdateParameter(new t_bi_parameter_Model(0, 0, Constants.LAST_PRODREQUEST_TIME, DateTime.Now.ToString(StringResolver.Lookup.Resolve(-1723705310 >> 1 ^ -861852759)), Constants.SYS_PARAMETER));
                 DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(StringResolver.Lookup.Resolve(-980565590 ^ -980564408), "", list2, string.Empty);
-                DBBusiness.UpdateDataBusiness.UpdateLabelQueueInfo(list3);
+                DBBusiness.UpdateDataBusiness.UpdateLabelQueueInfo(list4);
             }
         }
 
@@ -626,7 +636,7 @@ namespace TelriVo.Update
                 if (text == StringResolver.Lookup.Resolve(-1165094931 ^ -1165096945))
                 {
                     long num3 = 1L;
-                    long tenTimestamp = long.Parse(CommBusiness.GetTenTimestamp());
+                    long tenTimestamp = Math.Max(long.Parse(CommBusiness.GetTenTimestamp()), lastLabelId);
                     // A message from this store's own sid is applied as sent. A message from
                     // another sid is applied only when its sender and target are the same store,
                     // and then the product is fetched again from the server first.
@@ -642,6 +652,7 @@ namespace TelriVo.Update
                             foreach (t_label_queue_info_Model t_label_queue_info_Model in list2)
                             {
                                 t_label_queue_info_Model.id = tenTimestamp + num3;
+                                lastLabelId = t_label_queue_info_Model.id;
                                 t_label_queue_info_Model.sid = CommBusiness.systemParam.sid;
                                 t_label_queue_info_Model.spid = CommBusiness.systemParam.spid;
                                 t_label_queue_info_Model.storename = CommBusiness.systemParam.StoreInfo.name;
@@ -671,6 +682,7 @@ namespace TelriVo.Update
                             foreach (t_label_queue_info_Model t_label_queue_info_Model2 in list4)
                             {
                                 t_label_queue_info_Model2.id = tenTimestamp + num3;
+                                lastLabelId = t_label_queue_info_Model2.id;
                                 t_label_queue_info_Model2.sid = CommBusiness.systemParam.sid;
                                 t_label_queue_info_Model2.spid = CommBusiness.systemParam.spid;
                                 t_label_queue_info_Model2.storename = CommBusiness.systemParam.StoreInfo.name;

@@ -121,11 +121,17 @@ namespace TelriVo.Update
                     DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_vip_cardnum_combo_Model>(tablename, data);
                     break;
                 case "t_label_print_flow":
-                    // The label-print state is false while the replace runs. If
-                    // ReplaceLabelDataAuto throws, it is never set back to true.
+                    // The label-print state is false while the replace runs, and is set back to
+                    // true even when ReplaceLabelDataAuto throws.
                     CommBusiness.LabelPprintflowState = false;
-                    DBBusiness.UpdateDataBusiness.ReplaceLabelDataAuto<t_label_print_flow_Model>(tablename, data);
-                    CommBusiness.LabelPprintflowState = true;
+                    try
+                    {
+                        DBBusiness.UpdateDataBusiness.ReplaceLabelDataAuto<t_label_print_flow_Model>(tablename, data);
+                    }
+                    finally
+                    {
+                        CommBusiness.LabelPprintflowState = true;
+                    }
                     Log4NetService.NotesToFile("t_label_print_flow更新数据：" + data);
                     break;
                 case "t_bi_color":
