@@ -36,47 +36,47 @@ namespace AForge.Math.Fakes
         /// <summary>
         /// Sets the implementation of Add to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> AddComplexComplex { [ShimMethod("Add", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Add"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> AddComplexComplex { [ShimMethod("Add", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Add", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Add to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> AddComplexComplexComplexRef { [ShimMethod("Add", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Add"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> AddComplexComplexComplexRef { [ShimMethod("Add", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Add", typeof(void), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of Add to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> AddComplexDouble { [ShimMethod("Add", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Add"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> AddComplexDouble { [ShimMethod("Add", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Add", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double) }); } }
 
         /// <summary>
         /// Sets the implementation of Add to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> AddComplexDoubleComplexRef { [ShimMethod("Add", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Add"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> AddComplexDoubleComplexRef { [ShimMethod("Add", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Add", typeof(void), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of op_Addition to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> AdditionOpComplexComplex { [ShimMethod("op_Addition", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Addition"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> AdditionOpComplexComplex { [ShimMethod("op_Addition", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Addition", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Addition to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> AdditionOpComplexDouble { [ShimMethod("op_Addition", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Addition"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> AdditionOpComplexDouble { [ShimMethod("op_Addition", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Addition", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Addition to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> AdditionOpDoubleComplex { [ShimMethod("op_Addition", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Addition"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(System.Double); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> AdditionOpDoubleComplex { [ShimMethod("op_Addition", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Addition", typeof(AForge.Math.Complex), new Type[] { typeof(System.Double), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of ApproxEqual to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Boolean> ApproxEqualComplexComplex { [ShimMethod("ApproxEqual", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Boolean> value2 = value; Type forType = typeof(Complex); string name = "ApproxEqual"; Type returnType = typeof(System.Boolean); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Boolean> ApproxEqualComplexComplex { [ShimMethod("ApproxEqual", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "ApproxEqual", typeof(System.Boolean), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of ApproxEqual to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Double, System.Boolean> ApproxEqualComplexComplexDouble { [ShimMethod("ApproxEqual", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Double, System.Boolean> value2 = value; Type forType = typeof(Complex); string name = "ApproxEqual"; Type returnType = typeof(System.Boolean); Type[] arguments = new Type[3]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); arguments[2] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Double, System.Boolean> ApproxEqualComplexComplexDouble { [ShimMethod("ApproxEqual", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "ApproxEqual", typeof(System.Boolean), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex), typeof(System.Double) }); } }
 
         /// <summary>
         /// Uses the current implementation.
@@ -104,201 +104,201 @@ namespace AForge.Math.Fakes
         /// <summary>
         /// Sets the implementation of Cos to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> CosComplex { [ShimMethod("Cos", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Cos"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> CosComplex { [ShimMethod("Cos", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Cos", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Divide to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> DivideComplexComplex { [ShimMethod("Divide", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Divide"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> DivideComplexComplex { [ShimMethod("Divide", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Divide", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Divide to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> DivideComplexComplexComplexRef { [ShimMethod("Divide", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Divide"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> DivideComplexComplexComplexRef { [ShimMethod("Divide", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Divide", typeof(void), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of Divide to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> DivideComplexDouble { [ShimMethod("Divide", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Divide"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> DivideComplexDouble { [ShimMethod("Divide", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Divide", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double) }); } }
 
         /// <summary>
         /// Sets the implementation of Divide to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> DivideComplexDoubleComplexRef { [ShimMethod("Divide", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Divide"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> DivideComplexDoubleComplexRef { [ShimMethod("Divide", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Divide", typeof(void), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of Divide to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> DivideDoubleComplex { [ShimMethod("Divide", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Divide"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(System.Double); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> DivideDoubleComplex { [ShimMethod("Divide", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Divide", typeof(AForge.Math.Complex), new Type[] { typeof(System.Double), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Divide to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Double, AForge.Math.Complex, AForge.Math.Complex> DivideDoubleComplexComplexRef { [ShimMethod("Divide", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Double, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Divide"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(System.Double); arguments[1] = typeof(AForge.Math.Complex); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Double, AForge.Math.Complex, AForge.Math.Complex> DivideDoubleComplexComplexRef { [ShimMethod("Divide", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Divide", typeof(void), new Type[] { typeof(System.Double), typeof(AForge.Math.Complex), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of op_Division to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> DivisionOpComplexComplex { [ShimMethod("op_Division", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Division"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> DivisionOpComplexComplex { [ShimMethod("op_Division", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Division", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Division to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> DivisionOpComplexDouble { [ShimMethod("op_Division", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Division"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> DivisionOpComplexDouble { [ShimMethod("op_Division", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Division", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Division to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> DivisionOpDoubleComplex { [ShimMethod("op_Division", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Division"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(System.Double); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> DivisionOpDoubleComplex { [ShimMethod("op_Division", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Division", typeof(AForge.Math.Complex), new Type[] { typeof(System.Double), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Equality to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Boolean> EqualityOpComplexComplex { [ShimMethod("op_Equality", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Boolean> value2 = value; Type forType = typeof(Complex); string name = "op_Equality"; Type returnType = typeof(System.Boolean); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Boolean> EqualityOpComplexComplex { [ShimMethod("op_Equality", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Equality", typeof(System.Boolean), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Exp to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> ExpComplex { [ShimMethod("Exp", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Exp"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> ExpComplex { [ShimMethod("Exp", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Exp", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Explicit to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex> ExplicitOpDoubleComplex { [ShimMethod("op_Explicit", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Explicit"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex> ExplicitOpDoubleComplex { [ShimMethod("op_Explicit", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Explicit", typeof(AForge.Math.Complex), new Type[] { typeof(System.Double) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Explicit to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Single, AForge.Math.Complex> ExplicitOpSingleComplex { [ShimMethod("op_Explicit", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Single, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Explicit"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(System.Single); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Single, AForge.Math.Complex> ExplicitOpSingleComplex { [ShimMethod("op_Explicit", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Explicit", typeof(AForge.Math.Complex), new Type[] { typeof(System.Single) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Inequality to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Boolean> InequalityOpComplexComplex { [ShimMethod("op_Inequality", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Boolean> value2 = value; Type forType = typeof(Complex); string name = "op_Inequality"; Type returnType = typeof(System.Boolean); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, System.Boolean> InequalityOpComplexComplex { [ShimMethod("op_Inequality", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Inequality", typeof(System.Boolean), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Log to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> LogComplex { [ShimMethod("Log", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Log"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> LogComplex { [ShimMethod("Log", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Log", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Multiply to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> MultiplyComplexComplex { [ShimMethod("Multiply", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Multiply"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> MultiplyComplexComplex { [ShimMethod("Multiply", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Multiply", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Multiply to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> MultiplyComplexComplexComplexRef { [ShimMethod("Multiply", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Multiply"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> MultiplyComplexComplexComplexRef { [ShimMethod("Multiply", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Multiply", typeof(void), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of Multiply to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> MultiplyComplexDouble { [ShimMethod("Multiply", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Multiply"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> MultiplyComplexDouble { [ShimMethod("Multiply", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Multiply", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double) }); } }
 
         /// <summary>
         /// Sets the implementation of Multiply to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> MultiplyComplexDoubleComplexRef { [ShimMethod("Multiply", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Multiply"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> MultiplyComplexDoubleComplexRef { [ShimMethod("Multiply", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Multiply", typeof(void), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of op_Multiply to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> MultiplyOpComplexComplex { [ShimMethod("op_Multiply", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Multiply"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> MultiplyOpComplexComplex { [ShimMethod("op_Multiply", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Multiply", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Multiply to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> MultiplyOpComplexDouble { [ShimMethod("op_Multiply", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Multiply"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> MultiplyOpComplexDouble { [ShimMethod("op_Multiply", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Multiply", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Multiply to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> MultiplyOpDoubleComplex { [ShimMethod("op_Multiply", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Multiply"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(System.Double); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> MultiplyOpDoubleComplex { [ShimMethod("op_Multiply", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Multiply", typeof(AForge.Math.Complex), new Type[] { typeof(System.Double), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Negate to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> NegateComplex { [ShimMethod("Negate", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Negate"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> NegateComplex { [ShimMethod("Negate", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Negate", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Parse to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, AForge.Math.Complex> ParseString { [ShimMethod("Parse", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Parse"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(System.String); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, AForge.Math.Complex> ParseString { [ShimMethod("Parse", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Parse", typeof(AForge.Math.Complex), new Type[] { typeof(System.String) }); } }
 
         /// <summary>
         /// Sets the implementation of Sin to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> SinComplex { [ShimMethod("Sin", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Sin"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> SinComplex { [ShimMethod("Sin", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Sin", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Sqrt to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> SqrtComplex { [ShimMethod("Sqrt", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Sqrt"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> SqrtComplex { [ShimMethod("Sqrt", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Sqrt", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of .cctor to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor { [ShimMethod(".cctor", 40)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action value2 = value; ShimRuntime.SetShimNonPublicStatic(value2, typeof(Complex), ".cctor", typeof(void), new Type[0]); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor { [ShimMethod(".cctor", 40)] set { ShimRuntime.SetShimNonPublicStatic(value, typeof(Complex), ".cctor", typeof(void), new Type[0]); } }
 
         /// <summary>
         /// Sets the implementation of Subtract to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> SubtractComplexComplex { [ShimMethod("Subtract", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Subtract"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> SubtractComplexComplex { [ShimMethod("Subtract", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Subtract", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Subtract to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> SubtractComplexComplexComplexRef { [ShimMethod("Subtract", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Subtract"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> SubtractComplexComplexComplexRef { [ShimMethod("Subtract", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Subtract", typeof(void), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of Subtract to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> SubtractComplexDouble { [ShimMethod("Subtract", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Subtract"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> SubtractComplexDouble { [ShimMethod("Subtract", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Subtract", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double) }); } }
 
         /// <summary>
         /// Sets the implementation of Subtract to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> SubtractComplexDoubleComplexRef { [ShimMethod("Subtract", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Subtract"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<AForge.Math.Complex, System.Double, AForge.Math.Complex> SubtractComplexDoubleComplexRef { [ShimMethod("Subtract", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Subtract", typeof(void), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of Subtract to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> SubtractDoubleComplex { [ShimMethod("Subtract", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Subtract"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(System.Double); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> SubtractDoubleComplex { [ShimMethod("Subtract", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Subtract", typeof(AForge.Math.Complex), new Type[] { typeof(System.Double), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Subtract to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Double, AForge.Math.Complex, AForge.Math.Complex> SubtractDoubleComplexComplexRef { [ShimMethod("Subtract", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Double, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Subtract"; Type returnType = typeof(void); Type[] arguments = new Type[3]; arguments[0] = typeof(System.Double); arguments[1] = typeof(AForge.Math.Complex); arguments[2] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Double, AForge.Math.Complex, AForge.Math.Complex> SubtractDoubleComplexComplexRef { [ShimMethod("Subtract", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Subtract", typeof(void), new Type[] { typeof(System.Double), typeof(AForge.Math.Complex), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of op_Subtraction to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> SubtractionOpComplexComplex { [ShimMethod("op_Subtraction", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Subtraction"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex, AForge.Math.Complex> SubtractionOpComplexComplex { [ShimMethod("op_Subtraction", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Subtraction", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Subtraction to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> SubtractionOpComplexDouble { [ShimMethod("op_Subtraction", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Subtraction"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(AForge.Math.Complex); arguments[1] = typeof(System.Double); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, System.Double, AForge.Math.Complex> SubtractionOpComplexDouble { [ShimMethod("op_Subtraction", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Subtraction", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex), typeof(System.Double) }); } }
 
         /// <summary>
         /// Sets the implementation of op_Subtraction to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> SubtractionOpDoubleComplex { [ShimMethod("op_Subtraction", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_Subtraction"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[2]; arguments[0] = typeof(System.Double); arguments[1] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Double, AForge.Math.Complex, AForge.Math.Complex> SubtractionOpDoubleComplex { [ShimMethod("op_Subtraction", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_Subtraction", typeof(AForge.Math.Complex), new Type[] { typeof(System.Double), typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of Tan to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> TanComplex { [ShimMethod("Tan", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "Tan"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> TanComplex { [ShimMethod("Tan", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "Tan", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex) }); } }
 
         /// <summary>
         /// Sets the implementation of TryParse to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<System.String, AForge.Math.Complex, System.Boolean> TryParseStringComplexOut { [ShimMethod("TryParse", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<System.String, AForge.Math.Complex, System.Boolean> value2 = value; Type forType = typeof(Complex); string name = "TryParse"; Type returnType = typeof(System.Boolean); Type[] arguments = new Type[2]; arguments[0] = typeof(System.String); arguments[1] = typeof(AForge.Math.Complex).MakeByRefType(); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<System.String, AForge.Math.Complex, System.Boolean> TryParseStringComplexOut { [ShimMethod("TryParse", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "TryParse", typeof(System.Boolean), new Type[] { typeof(System.String), typeof(AForge.Math.Complex).MakeByRefType() }); } }
 
         /// <summary>
         /// Sets the implementation of op_UnaryNegation to a fake implementation.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> UnaryNegationOpComplex { [ShimMethod("op_UnaryNegation", 24)] set { Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> value2 = value; Type forType = typeof(Complex); string name = "op_UnaryNegation"; Type returnType = typeof(AForge.Math.Complex); Type[] arguments = new Type[1]; arguments[0] = typeof(AForge.Math.Complex); ShimRuntime.SetShimPublicStatic(value2, forType, name, returnType, arguments); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AForge.Math.Complex, AForge.Math.Complex> UnaryNegationOpComplex { [ShimMethod("op_UnaryNegation", 24)] set { ShimRuntime.SetShimPublicStatic(value, typeof(Complex), "op_UnaryNegation", typeof(AForge.Math.Complex), new Type[] { typeof(AForge.Math.Complex) }); } }
     }
 }

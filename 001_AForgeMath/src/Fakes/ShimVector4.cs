@@ -36,7 +36,7 @@ namespace AForge.Math.Fakes
                 // The method is matched by name, return type and exact parameter list. This
                 // replaces only Add(Vector4, Single) and leaves Add(Vector4, Vector4) to its own
                 // property. As with any Fakes shim, it takes effect only inside a ShimsContext.
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "Add", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "Add", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(System.Single)});
             }
@@ -50,7 +50,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("Add", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "Add", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "Add", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -66,7 +66,7 @@ namespace AForge.Math.Fakes
             {
                 // op_Addition is the compiled name of the + operator. It is registered apart from
                 // Add, so replacing both forms of addition means setting both properties.
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Addition", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Addition", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(System.Single)});
             }
@@ -80,7 +80,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("op_Addition", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Addition", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Addition", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -120,7 +120,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("Divide", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "Divide", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "Divide", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(System.Single)});
             }
@@ -134,7 +134,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("Divide", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "Divide", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "Divide", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -150,7 +150,7 @@ namespace AForge.Math.Fakes
             {
                 // The / operator has its own properties, separate from Divide, one for each
                 // right-hand operand type.
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Division", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Division", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(System.Single)});
             }
@@ -164,7 +164,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("op_Division", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Division", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Division", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -180,7 +180,7 @@ namespace AForge.Math.Fakes
             {
                 // The lookup uses Single as the return type, not Vector4, so the delegate must
                 // yield a single number.
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "Dot", typeof(System.Single), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "Dot", typeof(System.Single), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -196,7 +196,7 @@ namespace AForge.Math.Fakes
             {
                 // == and != are registered independently, so a test that replaces one should
                 // usually replace the other to keep them consistent.
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Equality", typeof(System.Boolean), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Equality", typeof(System.Boolean), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -210,7 +210,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("op_Inequality", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Inequality", typeof(System.Boolean), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Inequality", typeof(System.Boolean), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -226,7 +226,7 @@ namespace AForge.Math.Fakes
             {
                 // Each operand form of * is its own overload, so a delegate set here is not used
                 // for Vector4 * Vector4.
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Multiply", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Multiply", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(System.Single)});
             }
@@ -240,7 +240,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("op_Multiply", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Multiply", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Multiply", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -256,7 +256,7 @@ namespace AForge.Math.Fakes
             {
                 // Multiply and op_Multiply are distinct methods; set both if a test should
                 // intercept the named call and the * operator.
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "Multiply", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "Multiply", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(System.Single)});
             }
@@ -270,7 +270,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("Multiply", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "Multiply", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "Multiply", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -284,7 +284,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("Subtract", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "Subtract", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "Subtract", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(System.Single)});
             }
@@ -300,7 +300,7 @@ namespace AForge.Math.Fakes
             {
                 // While this shim is active, the delegate alone decides the result; the real
                 // Subtract body does not run.
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "Subtract", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "Subtract", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }
@@ -316,7 +316,7 @@ namespace AForge.Math.Fakes
             {
                 // Subtraction splits the same way: this covers only a Single right-hand operand,
                 // and Vector4 - Vector4 goes through SubtractionOpVector4Vector4.
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Subtraction", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Subtraction", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(System.Single)});
             }
@@ -330,7 +330,7 @@ namespace AForge.Math.Fakes
             [ShimMethod("op_Subtraction", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Vector4), "op_Subtraction", typeof(Vector4), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(Vector4), "op_Subtraction", typeof(Vector4), new System.Type[] {
                         typeof(Vector4),
                         typeof(Vector4)});
             }

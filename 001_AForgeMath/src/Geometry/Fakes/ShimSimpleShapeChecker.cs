@@ -122,7 +122,7 @@ namespace AForge.Math.Geometry.Fakes {
                 // Constructor is static and registered with a null instance, so it replaces the
                 // parameterless constructor for every object built while it is set. The delegate
                 // receives the object under construction as its only argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, ".ctor", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -297,7 +297,7 @@ namespace AForge.Math.Geometry.Fakes {
                     // No Uncurrify is needed here because the delegate already takes the
                     // SimpleShapeChecker as its first parameter. Passing null instead of an
                     // instance makes the detour apply to every object of the type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "get_AngleError", typeof(float), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "get_AngleError", typeof(float), new System.Type[0]);
                 }
             }
             
@@ -307,7 +307,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // This is the every-instance form of the AngleError setter shim. The delegate
                     // receives the target object first and the new value second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "set_AngleError", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "set_AngleError", typeof(void), new Type[] {
                             typeof(float)});
                 }
             }
@@ -318,7 +318,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // For every instance, the delegate receives the checker first, then the two
                     // lists in declaration order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "CheckIfPointsFitShape", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "CheckIfPointsFitShape", typeof(bool), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>),
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>)});
                 }
@@ -330,7 +330,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // The null instance applies this CheckPolygonSubType shim to all objects,
                     // including those created after it is set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "CheckPolygonSubType", typeof(AForge.Math.Geometry.PolygonSubType), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "CheckPolygonSubType", typeof(AForge.Math.Geometry.PolygonSubType), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>)});
                 }
             }
@@ -341,7 +341,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // For every instance, the CheckShapeType delegate receives the checker first
                     // and the point list second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "CheckShapeType", typeof(AForge.Math.Geometry.ShapeType), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "CheckShapeType", typeof(AForge.Math.Geometry.ShapeType), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>)});
                 }
             }
@@ -353,7 +353,7 @@ namespace AForge.Math.Geometry.Fakes {
                     // This is the every-instance form of the non-public registration. It must stay
                     // on SetShimNonPublicInstance for the same reason as the per-object
                     // GetShapeCorners shim, and here null stands for all objects rather than one.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "GetShapeCorners", typeof(System.Collections.Generic.List<AForge.IntPoint>), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "GetShapeCorners", typeof(System.Collections.Generic.List<AForge.IntPoint>), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>)});
                 }
             }
@@ -362,7 +362,7 @@ namespace AForge.Math.Geometry.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::AForge.Math.Geometry.SimpleShapeChecker, global::System.Collections.Generic.List<AForge.IntPoint>, bool> IsCircleListOfIntPoint {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsCircle", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsCircle", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsCircle", typeof(bool), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>)});
                 }
             }
@@ -374,7 +374,7 @@ namespace AForge.Math.Geometry.Fakes {
                     // By-reference entries are needed here as in the per-object IsCircle shim.
                     // Without them this registration would not describe the overload with out
                     // parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsCircle", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsCircle", typeof(bool), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>),
                             typeof(AForge.Point).MakeByRefType(),
                             typeof(float).MakeByRefType()});
@@ -387,7 +387,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // For every instance, the delegate receives the checker, then the points, and
                     // must assign the out list before it returns.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsConvexPolygon", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsConvexPolygon", typeof(bool), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>),
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>).MakeByRefType()});
                 }
@@ -398,7 +398,7 @@ namespace AForge.Math.Geometry.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsQuadrilateral", 20)]
                 set {
                     // This every-instance shim covers only the one-argument IsQuadrilateral.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsQuadrilateral", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsQuadrilateral", typeof(bool), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>)});
                 }
             }
@@ -409,7 +409,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // This every-instance shim covers only the IsQuadrilateral overload with the
                     // out list. Set both properties to replace both overloads.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsQuadrilateral", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsQuadrilateral", typeof(bool), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>),
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>).MakeByRefType()});
                 }
@@ -420,7 +420,7 @@ namespace AForge.Math.Geometry.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsTriangle", 20)]
                 set {
                     // This every-instance shim covers only the one-argument IsTriangle.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsTriangle", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsTriangle", typeof(bool), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>)});
                 }
             }
@@ -431,7 +431,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // The by-reference entry selects the IsTriangle overload with the out list,
                     // for every object of the type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsTriangle", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "IsTriangle", typeof(bool), new System.Type[] {
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>),
                             typeof(global::System.Collections.Generic.List<AForge.IntPoint>).MakeByRefType()});
                 }
@@ -443,7 +443,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // The LengthError getter is shimmed for every instance. The delegate can
                     // inspect its first argument to tell objects apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "get_LengthError", typeof(float), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "get_LengthError", typeof(float), new System.Type[0]);
                 }
             }
             
@@ -453,7 +453,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // Replacing the LengthError setter for every instance means no object stores a
                     // written value unless the delegate does so.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "set_LengthError", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "set_LengthError", typeof(void), new Type[] {
                             typeof(float)});
                 }
             }
@@ -464,7 +464,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // This every-instance MinAcceptableDistortion getter is registered with an
                     // empty parameter array, which matches an accessor that takes no arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "get_MinAcceptableDistortion", typeof(float), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "get_MinAcceptableDistortion", typeof(float), new System.Type[0]);
                 }
             }
             
@@ -474,7 +474,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // The MinAcceptableDistortion setter is replaced for every instance, and the
                     // delegate receives the target object first.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "set_MinAcceptableDistortion", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "set_MinAcceptableDistortion", typeof(void), new Type[] {
                             typeof(float)});
                 }
             }
@@ -485,7 +485,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // This every-instance RelativeDistortionLimit getter is independent of the
                     // setter shim that follows.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "get_RelativeDistortionLimit", typeof(float), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "get_RelativeDistortionLimit", typeof(float), new System.Type[0]);
                 }
             }
             
@@ -495,7 +495,7 @@ namespace AForge.Math.Geometry.Fakes {
                 set {
                     // The RelativeDistortionLimit setter is replaced for every instance, and the
                     // delegate receives the target object and the new float.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "set_RelativeDistortionLimit", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Geometry.SimpleShapeChecker), null, "set_RelativeDistortionLimit", typeof(void), new Type[] {
                             typeof(float)});
                 }
             }

@@ -96,10 +96,9 @@ namespace AForge.Math.Metrics.Fakes
             {
                 // Uncurrify adapts the delegate to the instance-first form the runtime expects,
                 // discarding the instance argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CosineSimilarity, double[], double[], double> sh = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CosineSimilarity, double[], double[], double>(value);
                 // this.Instance limits the detour to the wrapped object; name, return type and
                 // parameter types must match GetSimilarityScore exactly.
-                ShimRuntime.SetShimPublicInstance(sh, typeof(global::AForge.Math.Metrics.CosineSimilarity), this.Instance, "GetSimilarityScore", typeof(double), new Type[] {
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CosineSimilarity, double[], double[], double>(value), typeof(global::AForge.Math.Metrics.CosineSimilarity), this.Instance, "GetSimilarityScore", typeof(double), new Type[] {
                             typeof(double[]),
                             typeof(double[])});
             }
@@ -119,8 +118,7 @@ namespace AForge.Math.Metrics.Fakes
                 {
                     // No Uncurrify is needed because the delegate already takes the instance
                     // first; the null instance below shims every CosineSimilarity.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::AForge.Math.Metrics.CosineSimilarity, double[], double[], double> sh = value;
-                    ShimRuntime.SetShimPublicInstance(sh, typeof(global::AForge.Math.Metrics.CosineSimilarity), null, "GetSimilarityScore", typeof(double), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Metrics.CosineSimilarity), null, "GetSimilarityScore", typeof(double), new Type[] {
                                 typeof(double[]),
                                 typeof(double[])});
                 }

@@ -96,10 +96,9 @@ namespace AForge.Math.Metrics.Fakes
             {
                 // Uncurrify adapts the delegate to the instance-first form the runtime expects,
                 // discarding the instance argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EuclideanDistance, double[], double[], double> sh = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<EuclideanDistance, double[], double[], double>(value);
                 // this.Instance limits the detour to the wrapped object; name, return type and
                 // parameter types must match GetDistance exactly.
-                ShimRuntime.SetShimPublicInstance(sh, typeof(global::AForge.Math.Metrics.EuclideanDistance), this.Instance, "GetDistance", typeof(double), new Type[] {
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<EuclideanDistance, double[], double[], double>(value), typeof(global::AForge.Math.Metrics.EuclideanDistance), this.Instance, "GetDistance", typeof(double), new Type[] {
                             typeof(double[]),
                             typeof(double[])});
             }
@@ -119,8 +118,7 @@ namespace AForge.Math.Metrics.Fakes
                 {
                     // No Uncurrify is needed because the delegate already takes the instance
                     // first; the null instance below shims every EuclideanDistance.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::AForge.Math.Metrics.EuclideanDistance, double[], double[], double> sh = value;
-                    ShimRuntime.SetShimPublicInstance(sh, typeof(global::AForge.Math.Metrics.EuclideanDistance), null, "GetDistance", typeof(double), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Metrics.EuclideanDistance), null, "GetDistance", typeof(double), new Type[] {
                                 typeof(double[]),
                                 typeof(double[])});
                 }

@@ -87,11 +87,10 @@ namespace AForge.Math.Metrics.Fakes
             {
                 // Uncurrify adds the receiving object as a leading parameter, so the test's
                 // two-argument delegate fits the instance-method form the runtime expects.
-                var @delegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.EuclideanSimilarity, double[], double[], double>(value);
                 // Passing this.Instance limits the override to the object this shim wraps; the
                 // name, double return type and two double[] parameters have to match the real
                 // GetSimilarityScore.
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(global::AForge.Math.Metrics.EuclideanSimilarity), this.Instance, "GetSimilarityScore", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.EuclideanSimilarity, double[], double[], double>(value), typeof(global::AForge.Math.Metrics.EuclideanSimilarity), this.Instance, "GetSimilarityScore", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
             }
         }
 

@@ -88,10 +88,9 @@ namespace AForge.Math.Metrics.Fakes
             {
                 // The runtime calls instance shims with the object first; Uncurrify supplies that
                 // parameter so the test's delegate only takes the two arrays.
-                var @delegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.HammingDistance, double[], double[], double>(value);
                 // this.Instance restricts the replacement to the wrapped object; the GetDistance
                 // name, double result and the two double[] parameters must match the real method.
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(global::AForge.Math.Metrics.HammingDistance), this.Instance, "GetDistance", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.HammingDistance, double[], double[], double>(value), typeof(global::AForge.Math.Metrics.HammingDistance), this.Instance, "GetDistance", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
             }
         }
 

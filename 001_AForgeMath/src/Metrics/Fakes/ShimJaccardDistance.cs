@@ -88,10 +88,9 @@ namespace AForge.Math.Metrics.Fakes
             {
                 // Turns the two-array delegate into one that also takes the JaccardDistance, the
                 // form the runtime needs for instance methods.
-                var @delegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.JaccardDistance, double[], double[], double>(value);
                 // Only the object in this.Instance is affected; the string name, return type and
                 // double[] pair have to agree with the real GetDistance.
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(global::AForge.Math.Metrics.JaccardDistance), this.Instance, "GetDistance", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.JaccardDistance, double[], double[], double>(value), typeof(global::AForge.Math.Metrics.JaccardDistance), this.Instance, "GetDistance", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
             }
         }
 

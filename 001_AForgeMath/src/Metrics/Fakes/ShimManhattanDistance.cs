@@ -88,10 +88,9 @@ namespace AForge.Math.Metrics.Fakes
             {
                 // Uncurrify inserts the ManhattanDistance as first argument, so the test writes
                 // the delegate without it.
-                var @delegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.ManhattanDistance, double[], double[], double>(value);
                 // this.Instance ties the delegate to one object; the other arguments must describe
                 // the real GetDistance exactly: double result, two double[] inputs.
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(global::AForge.Math.Metrics.ManhattanDistance), this.Instance, "GetDistance", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.ManhattanDistance, double[], double[], double>(value), typeof(global::AForge.Math.Metrics.ManhattanDistance), this.Instance, "GetDistance", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
             }
         }
 

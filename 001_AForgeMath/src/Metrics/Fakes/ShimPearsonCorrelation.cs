@@ -88,11 +88,10 @@ namespace AForge.Math.Metrics.Fakes
             {
                 // The runtime passes the receiving object first; Uncurrify lets the test's
                 // delegate take just the two arrays.
-                var @delegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.PearsonCorrelation, double[], double[], double>(value);
                 // this.Instance confines the override to the wrapped PearsonCorrelation; name,
                 // double return type and the two double[] parameters must match the real
                 // GetSimilarityScore.
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(global::AForge.Math.Metrics.PearsonCorrelation), this.Instance, "GetSimilarityScore", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::AForge.Math.Metrics.PearsonCorrelation, double[], double[], double>(value), typeof(global::AForge.Math.Metrics.PearsonCorrelation), this.Instance, "GetSimilarityScore", typeof(double), new Type[] { typeof(double[]), typeof(double[]) });
             }
         }
 

@@ -74,15 +74,9 @@ namespace AForge.Math.Random.Fakes {
                 // Constructor shims are static and pass a null instance below, because no object
                 // exists before the constructor runs. The delegate receives the new object as its
                 // first argument, followed by the float argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.ExponentialGenerator, float> shim = value;
-                global::System.Type type = typeof(global::AForge.Math.Random.ExponentialGenerator);
-                string name = ".ctor";
-                global::System.Type returnType = typeof(void);
                 // The parameter type array selects the overload. A single float matches only
                 // ExponentialGenerator(float), not the (float, int) overload shimmed next.
-                global::System.Type[] parameterTypes = new global::System.Type[1];
-                parameterTypes[0] = typeof(float);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Random.ExponentialGenerator), null, ".ctor", typeof(void), new global::System.Type[] { typeof(float) });
             }
         }
         
@@ -90,16 +84,9 @@ namespace AForge.Math.Random.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.ExponentialGenerator, float, int> ConstructorSingleInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.ExponentialGenerator, float, int> shim = value;
-                global::System.Type type = typeof(global::AForge.Math.Random.ExponentialGenerator);
-                string name = ".ctor";
-                global::System.Type returnType = typeof(void);
                 // The order float, then int, must match the constructor signature exactly;
                 // otherwise a different overload, or none, is matched.
-                global::System.Type[] parameterTypes = new global::System.Type[2];
-                parameterTypes[0] = typeof(float);
-                parameterTypes[1] = typeof(int);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Random.ExponentialGenerator), null, ".ctor", typeof(void), new global::System.Type[] { typeof(float), typeof(int) });
             }
         }
         
@@ -136,16 +123,9 @@ namespace AForge.Math.Random.Fakes {
             set {
                 // The test's Action<int> is widened so that it takes the generator as its first
                 // argument, which is the calling shape of an instance method.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.ExponentialGenerator, int> shim = value.Uncurrify<global::AForge.Math.Random.ExponentialGenerator, int>();
-                global::System.Type type = typeof(global::AForge.Math.Random.ExponentialGenerator);
-                global::AForge.Math.Random.ExponentialGenerator instance = base.Instance;
-                string name = "SetSeed";
-                global::System.Type returnType = typeof(void);
-                global::System.Type[] parameterTypes = new global::System.Type[1];
-                parameterTypes[0] = typeof(int);
                 // Passing the captured instance rather than null keeps the replacement seeding on
                 // this one generator.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.ExponentialGenerator, int>(), typeof(global::AForge.Math.Random.ExponentialGenerator), base.Instance, "SetSeed", typeof(void), new global::System.Type[] { typeof(int) });
             }
         }
         
@@ -192,13 +172,7 @@ namespace AForge.Math.Random.Fakes {
                 set {
                     // Used as given, with no Uncurrify, because this delegate already takes the
                     // generator explicitly.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.ExponentialGenerator, int> shim = value;
-                    global::System.Type type = typeof(global::AForge.Math.Random.ExponentialGenerator);
-                    string name = "SetSeed";
-                    global::System.Type returnType = typeof(void);
-                    global::System.Type[] parameterTypes = new global::System.Type[1];
-                    parameterTypes[0] = typeof(int);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Random.ExponentialGenerator), null, "SetSeed", typeof(void), new global::System.Type[] { typeof(int) });
                 }
             }
             

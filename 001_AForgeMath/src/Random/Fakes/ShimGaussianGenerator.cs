@@ -72,16 +72,9 @@ namespace AForge.Math.Random.Fakes {
                 // No object exists before construction, so the instance argument below is null and
                 // the shim is static. The delegate gets the object under construction first, then
                 // both float arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.GaussianGenerator, float, float> shim = value;
-                global::System.Type type = typeof(global::AForge.Math.Random.GaussianGenerator);
-                string name = ".ctor";
-                global::System.Type returnType = typeof(void);
                 // Two floats select GaussianGenerator(float, float). The three-argument overload
                 // shimmed next is a separate target and is not affected.
-                global::System.Type[] parameterTypes = new global::System.Type[2];
-                parameterTypes[0] = typeof(float);
-                parameterTypes[1] = typeof(float);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Random.GaussianGenerator), null, ".ctor", typeof(void), new global::System.Type[] { typeof(float), typeof(float) });
             }
         }
         
@@ -89,17 +82,9 @@ namespace AForge.Math.Random.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.GaussianGenerator, float, float, int> ConstructorSingleSingleInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.GaussianGenerator, float, float, int> shim = value;
-                global::System.Type type = typeof(global::AForge.Math.Random.GaussianGenerator);
-                string name = ".ctor";
-                global::System.Type returnType = typeof(void);
                 // Types must follow the declared order float, float, int; otherwise a different
                 // overload, or none, is matched.
-                global::System.Type[] parameterTypes = new global::System.Type[3];
-                parameterTypes[0] = typeof(float);
-                parameterTypes[1] = typeof(float);
-                parameterTypes[2] = typeof(int);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Random.GaussianGenerator), null, ".ctor", typeof(void), new global::System.Type[] { typeof(float), typeof(float), typeof(int) });
             }
         }
         
@@ -127,15 +112,8 @@ namespace AForge.Math.Random.Fakes {
             set {
                 // Uncurrify adapts the test's Action<int> so it also accepts the generator,
                 // matching the instance method SetSeed(int).
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.GaussianGenerator, int> shim = value.Uncurrify<global::AForge.Math.Random.GaussianGenerator, int>();
-                global::System.Type type = typeof(global::AForge.Math.Random.GaussianGenerator);
-                global::AForge.Math.Random.GaussianGenerator instance = base.Instance;
-                string name = "SetSeed";
-                global::System.Type returnType = typeof(void);
-                global::System.Type[] parameterTypes = new global::System.Type[1];
-                parameterTypes[0] = typeof(int);
                 // The captured instance, not null, keeps this seeding shim on one object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.GaussianGenerator, int>(), typeof(global::AForge.Math.Random.GaussianGenerator), base.Instance, "SetSeed", typeof(void), new global::System.Type[] { typeof(int) });
             }
         }
         
@@ -185,13 +163,7 @@ namespace AForge.Math.Random.Fakes {
                 set {
                     // No Uncurrify is needed: this delegate already takes the generator as its
                     // first argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.GaussianGenerator, int> shim = value;
-                    global::System.Type type = typeof(global::AForge.Math.Random.GaussianGenerator);
-                    string name = "SetSeed";
-                    global::System.Type returnType = typeof(void);
-                    global::System.Type[] parameterTypes = new global::System.Type[1];
-                    parameterTypes[0] = typeof(int);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Random.GaussianGenerator), null, "SetSeed", typeof(void), new global::System.Type[] { typeof(int) });
                 }
             }
             

@@ -75,15 +75,9 @@ namespace AForge.Math.Random.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.StandardGenerator, int> ConstructorInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.StandardGenerator, int> shim = value;
-                global::System.Type type = typeof(global::AForge.Math.Random.StandardGenerator);
-                string name = ".ctor";
-                global::System.Type returnType = typeof(void);
-                global::System.Type[] parameterTypes = new global::System.Type[1];
                 // A single int selects StandardGenerator(int). Changing this type would target a
                 // different overload or none.
-                parameterTypes[0] = typeof(int);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Random.StandardGenerator), null, ".ctor", typeof(void), new global::System.Type[] { typeof(int) });
             }
         }
         
@@ -111,16 +105,9 @@ namespace AForge.Math.Random.Fakes {
             set {
                 // The test's Action<int> is widened to accept the generator first, which is the
                 // shape of the instance method SetSeed(int).
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.StandardGenerator, int> shim = value.Uncurrify<global::AForge.Math.Random.StandardGenerator, int>();
-                global::System.Type type = typeof(global::AForge.Math.Random.StandardGenerator);
-                global::AForge.Math.Random.StandardGenerator instance = base.Instance;
-                string name = "SetSeed";
-                global::System.Type returnType = typeof(void);
-                global::System.Type[] parameterTypes = new global::System.Type[1];
-                parameterTypes[0] = typeof(int);
                 // Passing the captured instance rather than null keeps the seeding shim on one
                 // generator.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::AForge.Math.Random.StandardGenerator, int>(), typeof(global::AForge.Math.Random.StandardGenerator), base.Instance, "SetSeed", typeof(void), new global::System.Type[] { typeof(int) });
             }
         }
         
@@ -159,13 +146,7 @@ namespace AForge.Math.Random.Fakes {
                 set {
                     // Taken as given, because the delegate already has the generator as its first
                     // parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::AForge.Math.Random.StandardGenerator, int> shim = value;
-                    global::System.Type type = typeof(global::AForge.Math.Random.StandardGenerator);
-                    string name = "SetSeed";
-                    global::System.Type returnType = typeof(void);
-                    global::System.Type[] parameterTypes = new global::System.Type[1];
-                    parameterTypes[0] = typeof(int);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::AForge.Math.Random.StandardGenerator), null, "SetSeed", typeof(void), new global::System.Type[] { typeof(int) });
                 }
             }
             
