@@ -49,7 +49,7 @@ namespace TelriVo.Update.Tests
         public void LabelPrintStateIsBackOnAfterAFailedReplace()
         {
             Assert.ThrowsAny<Exception>(() => UpdateTableService.Update("t_label_print_flow", "not json", ""));
-            Assert.True(CommBusiness.LabelPprintflowState);
+            Assert.True(CommBusiness.LabelPrintFlowState);
         }
 
         [Fact]

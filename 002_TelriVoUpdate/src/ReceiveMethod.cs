@@ -121,7 +121,7 @@ namespace TelriVo.Update
                         TimeSpan timeSpan = DateTime.Now - DateTime.Parse(stime);
                         if (routingKey.StartsWith(ReceiveMethod.mallRoutingPrefix) && timeSpan.TotalHours <= 24.0)
                         {
-                            CommBusiness.mallOrderBusuness.UpdateMallInfo(obj);
+                            CommBusiness.mallOrderBusiness.UpdateMallInfo(obj);
                         }
                     }
                 }
@@ -164,7 +164,7 @@ namespace TelriVo.Update
                         if (routingKey.StartsWith(ReceiveMethod.mallRoutingPrefix) && timeSpan.TotalHours <= 24.0)
                         {
                             Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(~-1717477484 ^ 1717478821) + obj.ToString());
-                            CommBusiness.mallOrderBusuness.UpdateRiderStatus(obj);
+                            CommBusiness.mallOrderBusiness.UpdateRiderStatus(obj);
                         }
                     }
                 }
@@ -183,7 +183,7 @@ namespace TelriVo.Update
                         if (routingKey.StartsWith(ReceiveMethod.mallRoutingPrefix) && timeSpan.TotalHours <= 24.0)
                         {
                             Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-422004432 ^ -422002928) + obj.ToString());
-                            CommBusiness.mallOrderBusuness.UpdateRiderStatus(obj);
+                            CommBusiness.mallOrderBusiness.UpdateRiderStatus(obj);
                         }
                     }
                 }
@@ -201,7 +201,7 @@ namespace TelriVo.Update
                         TimeSpan timeSpan = DateTime.Now - DateTime.Parse(stime);
                         if (routingKey.StartsWith(ReceiveMethod.mallRoutingPrefix) && timeSpan.TotalHours <= 24.0)
                         {
-                            CommBusiness.mallOrderBusuness.UpdateReturnOK(obj);
+                            CommBusiness.mallOrderBusiness.UpdateReturnOK(obj);
                         }
                     }
                 }
@@ -266,7 +266,7 @@ namespace TelriVo.Update
                         TimeSpan timeSpan = DateTime.Now - DateTime.Parse(stime);
                         if (routingKey.StartsWith(ReceiveMethod.mallRoutingPrefix) && timeSpan.TotalHours <= 24.0)
                         {
-                            CommBusiness.mallOrderBusuness.UpdateCancel(obj);
+                            CommBusiness.mallOrderBusiness.UpdateCancel(obj);
                         }
                     }
                 }
@@ -284,7 +284,7 @@ namespace TelriVo.Update
                         TimeSpan timeSpan = DateTime.Now - DateTime.Parse(stime);
                         if (routingKey.StartsWith(ReceiveMethod.mallRoutingPrefix) && timeSpan.TotalHours <= 24.0)
                         {
-                            CommBusiness.mallOrderBusuness.Update(obj);
+                            CommBusiness.mallOrderBusiness.Update(obj);
                         }
                     }
                 }

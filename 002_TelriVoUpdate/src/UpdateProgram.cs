@@ -113,16 +113,16 @@ namespace TelriVo.Update
             }
 
             //清理过期的日志文件、历史安装包及下载记录
-            Thread Thread_DelPdfFile = new Thread(() =>
+            Thread Thread_Cleanup = new Thread(() =>
             {
                 IUpLogBusiness upLogBusiness = new UpLogBusiness();
                 upLogBusiness.AutoDeleteLogFile();
                 upLogBusiness.AutoDeleteHistoryPackage();
                 upLogBusiness.AutoDeleteElecDownLog();
             });
-            Thread_DelPdfFile.SetApartmentState(ApartmentState.STA);
-            Thread_DelPdfFile.IsBackground = true;
-            Thread_DelPdfFile.Start();
+            Thread_Cleanup.SetApartmentState(ApartmentState.STA);
+            Thread_Cleanup.IsBackground = true;
+            Thread_Cleanup.Start();
         }
 
         /// <summary>

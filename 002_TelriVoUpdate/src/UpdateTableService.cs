@@ -123,14 +123,14 @@ namespace TelriVo.Update
                 case "t_label_print_flow":
                     // The label-print state is false while the replace runs, and is set back to
                     // true even when ReplaceLabelDataAuto throws.
-                    CommBusiness.LabelPprintflowState = false;
+                    CommBusiness.LabelPrintFlowState = false;
                     try
                     {
                         DBBusiness.UpdateDataBusiness.ReplaceLabelDataAuto<t_label_print_flow_Model>(tablename, data);
                     }
                     finally
                     {
-                        CommBusiness.LabelPprintflowState = true;
+                        CommBusiness.LabelPrintFlowState = true;
                     }
                     Log4NetService.NotesToFile("t_label_print_flow更新数据：" + data);
                     break;

@@ -25,7 +25,7 @@ namespace SeviceLayer
         {
             while (consumer.Consume((JObject obj, BasicDeliverEventArgs e) =>
             {
-                CommBusiness.mallOrderBusuness.Update(obj);
+                CommBusiness.mallOrderBusiness.Update(obj);
                 return ProcessingResultsEnum.Accept;
             }) != 1)
             {

@@ -26,11 +26,11 @@ namespace ComBusinessLayer.BaseBusiness
 
         public static bool IsDataExchanging = false;
 
-        public static bool LabelPprintflowState = true;
+        public static bool LabelPrintFlowState = true;
 
         public static int iAdverDownNums = 0;
 
-        public static readonly MallOrderBusiness mallOrderBusuness = new MallOrderBusiness();
+        public static readonly MallOrderBusiness mallOrderBusiness = new MallOrderBusiness();
 
         public static readonly ImgBusiness imgBusiness = new ImgBusiness();
 
