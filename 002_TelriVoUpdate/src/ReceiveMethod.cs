@@ -47,7 +47,7 @@ namespace TelriVo.Update
         public static void ReceiveData(int vertype, JObject obj, string routingKey = "")
         {
             // The message type; it alone decides which branch handles the message.
-            string text = obj[StringResolver.Lookup.Resolve(-664690580 ^ -664689794)].ToString();
+            string type = obj[StringResolver.Lookup.Resolve(-664690580 ^ -664689794)].ToString();
             // The send time as text. It is parsed only inside the online-order branches, so a bad
             // value only affects those branches, and there it is caught and logged.
             string stime = obj[StringResolver.Lookup.Resolve(unchecked(120203941 + 1080748151) ^ 1200951352)].ToString();
@@ -58,7 +58,7 @@ namespace TelriVo.Update
             {
                 // Status message: stores the server's request time and its status flag. Each is
                 // stored only when present and not blank.
-                if (text == StringResolver.Lookup.Resolve(392915151 ^ -135734051 ^ -528239000))
+                if (type == StringResolver.Lookup.Resolve(392915151 ^ -135734051 ^ -528239000))
                 {
                     if (obj[StringResolver.Lookup.Resolve(~2042313509 ^ -2042314516)] != null && !string.IsNullOrWhiteSpace(obj[StringResolver.Lookup.Resolve(unchecked(-686520422 + 1699743422) ^ 1013221998)].ToString()))
                     {
@@ -71,14 +71,14 @@ namespace TelriVo.Update
                     return;
                 }
                 // A single product pushed with its label rows.
-                if (text == StringResolver.Lookup.Resolve(-1169000659 << 4 ^ -1524141680))
+                if (type == StringResolver.Lookup.Resolve(-1169000659 << 4 ^ -1524141680))
                 {
                     ReceiveMethod.UpdateProductWithLabels(obj);
                     return;
                 }
                 // The promotion flag is written before the sync, so it is set even if the sync
                 // then throws.
-                if (text == StringResolver.Lookup.Resolve(682789124 ^ 682790172))
+                if (type == StringResolver.Lookup.Resolve(682789124 ^ 682790172))
                 {
                     ReceiveMethod.UpdateRabbitDataFlag(Constants.RabbitPromotionFlag, StringResolver.Lookup.Resolve(unchecked(1095733123 + -1120079719) ^ -24346010));
                     ReceiveMethod.SyncProductsWithLabels(obj);
@@ -86,7 +86,7 @@ namespace TelriVo.Update
                 }
                 // Any of these three types triggers the same incremental product-and-label pull.
                 // Other vertype 3 types are ignored.
-                if (text == StringResolver.Lookup.Resolve(-1644997902 ^ -1644996884) || text == StringResolver.Lookup.Resolve(1845076908 ^ 1845077898) || text == StringResolver.Lookup.Resolve(unchecked(1127307468 - 1428604112) ^ -301295662))
+                if (type == StringResolver.Lookup.Resolve(-1644997902 ^ -1644996884) || type == StringResolver.Lookup.Resolve(1845076908 ^ 1845077898) || type == StringResolver.Lookup.Resolve(unchecked(1127307468 - 1428604112) ^ -301295662))
                 {
                     ReceiveMethod.SyncProductsWithLabels(obj);
                 }
@@ -95,7 +95,7 @@ namespace TelriVo.Update
 
             // This is only a UI refresh broadcast. A failure is logged so it cannot break message
             // handling.
-            if (text == StringResolver.Lookup.Resolve(unchecked(-(1099666852)) ^ -1099665714))
+            if (type == StringResolver.Lookup.Resolve(unchecked(-(1099666852)) ^ -1099665714))
             {
                 try
                 {
@@ -106,7 +106,7 @@ namespace TelriVo.Update
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-948582162 ^ -948580712) + ex.ToString());
                 }
             }
-            else if (text == StringResolver.Lookup.Resolve(1565950833 ^ 1565951979))
+            else if (type == StringResolver.Lookup.Resolve(1565950833 ^ 1565951979))
             {
                 try
                 {
@@ -130,12 +130,12 @@ namespace TelriVo.Update
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-502823849 ^ -502824245) + ex.ToString());
                 }
             }
-            else if (text == StringResolver.Lookup.Resolve(-1040898487 << 4 ^ 525492414))
+            else if (type == StringResolver.Lookup.Resolve(-1040898487 << 4 ^ 525492414))
             {
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(unchecked(-(1719879509)) ^ -1719878337));
                 ReceiveMethod.SyncChangedProducts(obj);
             }
-            else if (text == StringResolver.Lookup.Resolve(483094080 ^ 483093050))
+            else if (type == StringResolver.Lookup.Resolve(483094080 ^ 483093050))
             {
                 // The evaluate flag lives in a nested object. If the outer object or the inner
                 // value is missing or blank, the message is dropped without any log.
@@ -145,14 +145,14 @@ namespace TelriVo.Update
                 }
                 // The cast assumes the nested value is a JSON object. Any other token type throws
                 // here, and nothing in this branch catches it.
-                JObject jobject = (JObject)obj[StringResolver.Lookup.Resolve(~-1975840011 ^ 1975839036)];
-                if (jobject[StringResolver.Lookup.Resolve(553290341 ^ 553291685)] == null || string.IsNullOrWhiteSpace(jobject[StringResolver.Lookup.Resolve(-1013327625 ^ -1013326537)].ToString()))
+                JObject evaluate = (JObject)obj[StringResolver.Lookup.Resolve(~-1975840011 ^ 1975839036)];
+                if (evaluate[StringResolver.Lookup.Resolve(553290341 ^ 553291685)] == null || string.IsNullOrWhiteSpace(evaluate[StringResolver.Lookup.Resolve(-1013327625 ^ -1013326537)].ToString()))
                 {
                     return;
                 }
-                ReceiveMethod.UpdateRabbitDataFlag(Constants.RabbitEvaluateFlag, jobject[StringResolver.Lookup.Resolve(-595104084 ^ -595104916)].ToString());
+                ReceiveMethod.UpdateRabbitDataFlag(Constants.RabbitEvaluateFlag, evaluate[StringResolver.Lookup.Resolve(-595104084 ^ -595104916)].ToString());
             }
-            else if (text == StringResolver.Lookup.Resolve(411730366 ^ 411731260))
+            else if (type == StringResolver.Lookup.Resolve(411730366 ^ 411731260))
             {
                 // Rider status. This and the next type share the same handler and gates and differ
                 // only in what they log.
@@ -173,7 +173,7 @@ namespace TelriVo.Update
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(553290341 ^ 553291657) + ex.ToString());
                 }
             }
-            else if (text == StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951540768))
+            else if (type == StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951540768))
             {
                 try
                 {
@@ -192,7 +192,7 @@ namespace TelriVo.Update
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-980565590 ^ -980564076) + ex.ToString());
                 }
             }
-            else if (text == StringResolver.Lookup.Resolve(392915151 ^ -135734051 ^ -528240520))
+            else if (type == StringResolver.Lookup.Resolve(392915151 ^ -135734051 ^ -528240520))
             {
                 try
                 {
@@ -210,39 +210,39 @@ namespace TelriVo.Update
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(111935084 ^ 111934326) + ex.ToString());
                 }
             }
-            else if (text == StringResolver.Lookup.Resolve(-879298531 ^ -301637687 ^ 630432714))
+            else if (type == StringResolver.Lookup.Resolve(-879298531 ^ -301637687 ^ 630432714))
             {
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(1353722443 ^ 1353723657));
                 ReceiveMethod.UpdateDepartData(obj);
             }
-            else if (text == StringResolver.Lookup.Resolve(unchecked(-(-1118769519)) ^ 1118770505))
+            else if (type == StringResolver.Lookup.Resolve(unchecked(-(-1118769519)) ^ 1118770505))
             {
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-1637700171 ^ -1637701397));
                 ReceiveMethod.UpdateDepartData(obj);
             }
-            else if (text == StringResolver.Lookup.Resolve(~-1085843147 ^ 1085842104))
+            else if (type == StringResolver.Lookup.Resolve(~-1085843147 ^ 1085842104))
             {
                 ReceiveMethod.UpdateTableData(obj);
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-422004432 ^ -422003638) + obj.ToString());
             }
-            else if (text == StringResolver.Lookup.Resolve(-2108163843 ^ -2108163153))
+            else if (type == StringResolver.Lookup.Resolve(-2108163843 ^ -2108163153))
             {
                 ReceiveMethod.UpLoadLogFile(obj);
             }
-            else if (text == StringResolver.Lookup.Resolve(-1040898487 << 4 ^ 525494236))
+            else if (type == StringResolver.Lookup.Resolve(-1040898487 << 4 ^ 525494236))
             {
                 ReceiveMethod.DownloadAdvertImages(obj);
             }
-            else if (text == StringResolver.Lookup.Resolve(392915151 ^ -135734051 ^ -528240630))
+            else if (type == StringResolver.Lookup.Resolve(392915151 ^ -135734051 ^ -528240630))
             {
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(718688422 ^ 718689308));
                 ReceiveMethod.UpdateRabbitDataFlag(Constants.RabbitPromotionFlag, StringResolver.Lookup.Resolve(1230823240 ^ 1230822706));
             }
-            else if (text == StringResolver.Lookup.Resolve(840494594 << 2 ^ -932987824))
+            else if (type == StringResolver.Lookup.Resolve(840494594 << 2 ^ -932987824))
             {
                 ReceiveMethod.DeleteData(obj);
             }
-            else if (text == StringResolver.Lookup.Resolve(956685689 ^ 956686083))
+            else if (type == StringResolver.Lookup.Resolve(956685689 ^ 956686083))
             {
                 if (obj[StringResolver.Lookup.Resolve(-18739990 ^ -18741028)] != null && !string.IsNullOrWhiteSpace(obj[StringResolver.Lookup.Resolve(-1490993700 >> 2 ^ -372749503)].ToString()))
                 {
@@ -253,11 +253,11 @@ namespace TelriVo.Update
                     ReceiveMethod.UpdateRabbitDataFlag(Constants.RabbitServerStatusFlag, obj[StringResolver.Lookup.Resolve(1172977151 ^ 834147153 ^ 1951539948)].ToString());
                 }
             }
-            else if (text == StringResolver.Lookup.Resolve(-486659222 << 4 ^ 803386848))
+            else if (type == StringResolver.Lookup.Resolve(-486659222 << 4 ^ 803386848))
             {
                 ReceiveMethod.UpdateTableData(obj);
             }
-            else if (text == StringResolver.Lookup.Resolve(-2051631494 ^ -2051632610))
+            else if (type == StringResolver.Lookup.Resolve(-2051631494 ^ -2051632610))
             {
                 try
                 {
@@ -275,7 +275,7 @@ namespace TelriVo.Update
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(1230823240 ^ 1230822332) + ex.ToString());
                 }
             }
-            else if (text == StringResolver.Lookup.Resolve(132383682 ^ 132384668))
+            else if (type == StringResolver.Lookup.Resolve(132383682 ^ 132384668))
             {
                 try
                 {
@@ -293,19 +293,19 @@ namespace TelriVo.Update
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(unchecked(-855503781 - 2030542891) ^ 1408919778) + ex.ToString());
                 }
             }
-            else if (text == StringResolver.Lookup.Resolve(unchecked(-(-1963179369)) ^ 1963178435))
+            else if (type == StringResolver.Lookup.Resolve(unchecked(-(-1963179369)) ^ 1963178435))
             {
                 // Full product reload, followed by a UI notification. The notification is sent
                 // even when the reload was skipped because a data exchange was running.
                 ReceiveMethod.SyncAllProducts(obj);
                 Messenger.Default.Send<string>("", StringResolver.Lookup.Resolve(1941388382 ^ -499232246 ^ -1853265732));
             }
-            else if (text == StringResolver.Lookup.Resolve(602723069 ^ 602723935))
+            else if (type == StringResolver.Lookup.Resolve(602723069 ^ 602723935))
             {
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(~-1717477484 ^ 1717479085));
                 ReceiveMethod.RefreshProducts(obj);
             }
-            else if (text == StringResolver.Lookup.Resolve(unchecked(-686520422 + 1699743422) ^ 1013222122))
+            else if (type == StringResolver.Lookup.Resolve(unchecked(-686520422 + 1699743422) ^ 1013222122))
             {
                 ReceiveMethod.UpdateTableData(obj);
                 Messenger.Default.Send<string>("", StringResolver.Lookup.Resolve(2068760598 ^ 2068762366));
@@ -332,20 +332,18 @@ namespace TelriVo.Update
             }
             DateTime dateTime = Convert.ToDateTime(CommBusiness.RequestSynDataTime);
             dateTime = dateTime.AddSeconds(-30.0);
-            ICompareSynBusiness clientSynBusiness = new CompareSynBusiness();
-            bool flag = false;
-            int num = 0;
-            num = 0;
-            List<t_bi_product_Model> list = new List<t_bi_product_Model>();
-            List<t_bi_product_Model> list2 = new List<t_bi_product_Model>();
+            bool morePages = false;
+            int page = 0;
+            List<t_bi_product_Model> pageProducts = new List<t_bi_product_Model>();
+            List<t_bi_product_Model> products = new List<t_bi_product_Model>();
             do
             {
                 // Pages are numbered from 1.
-                num++;
-                list = ClientSynBusiness.CheckProduct(true, num);
-                if (list == null)
+                page++;
+                pageProducts = ClientSynBusiness.CheckProduct(true, page);
+                if (pageProducts == null)
                 {
-                    flag = false;
+                    morePages = false;
                 }
                 else
                 {
@@ -353,28 +351,28 @@ namespace TelriVo.Update
                     // be more. For example, 12,000 changed rows come as pages of 5000, 5000 and
                     // 2000, and the loop stops after page 3. Exactly 10,000 rows need a third
                     // request, which comes back short or null.
-                    flag = (list.Count >= 5000);
-                    if (Enumerable.Count<t_bi_product_Model>(list) > 0)
+                    morePages = (pageProducts.Count >= 5000);
+                    if (pageProducts.Count > 0)
                     {
-                        list2.AddRange(list);
+                        products.AddRange(pageProducts);
                     }
                 }
             }
-            while (flag);
+            while (morePages);
             // Nothing is written when no rows came back, so the last request time stays as it was.
-            if (Enumerable.Count<t_bi_product_Model>(list2) > 0)
+            if (products.Count > 0)
             {
-                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-1165094931 ^ -1165096861) + Enumerable.Count<t_bi_product_Model>(list2).ToString() + StringResolver.Lookup.Resolve(-1829578517 ^ -1829576893));
+                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-1165094931 ^ -1165096861) + products.Count.ToString() + StringResolver.Lookup.Resolve(-1829578517 ^ -1829576893));
                 // The request time is written before the product replace. It is advanced even if
                 // the replace then fails.
                 DBBusiness.ParamBusiness.UpdateParameter(new t_bi_parameter_Model(0, 0, Constants.LAST_PRODREQUEST_TIME, DateTime.Now.ToString(StringResolver.Lookup.Resolve(~1416384160 ^ -1416382745)), Constants.SYS_PARAMETER));
-                DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(StringResolver.Lookup.Resolve(unchecked(-(666394027)) ^ -666393161), "", list2, string.Empty);
+                DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(StringResolver.Lookup.Resolve(unchecked(-(666394027)) ^ -666393161), "", products, string.Empty);
                 ReceiveMethod.UpdateRabbitFlag();
                 // The in-memory update is a delegate that may not be set, for example when no host
                 // has hooked it.
                 if (UpdateProgram.updateMemoryProducts != null)
                 {
-                    UpdateProgram.updateMemoryProducts(JsonConvert.SerializeObject(list2), 0);
+                    UpdateProgram.updateMemoryProducts(JsonConvert.SerializeObject(products), 0);
                 }
             }
         }
@@ -390,35 +388,34 @@ namespace TelriVo.Update
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-1580800966 ^ -1580801278));
                 return;
             }
-            ICompareSynBusiness clientSynBusiness = new CompareSynBusiness();
-            bool flag = false;
-            int num = 0;
-            num = 0;
-            List<t_bi_product_Model> list = new List<t_bi_product_Model>();
-            List<t_bi_product_Model> list2 = new List<t_bi_product_Model>();
+            ICompareSynBusiness compareSynBusiness = new CompareSynBusiness();
+            bool morePages = false;
+            int page = 0;
+            List<t_bi_product_Model> products = new List<t_bi_product_Model>();
+            List<t_bi_product_Model> pageProducts = new List<t_bi_product_Model>();
             do
             {
-                num++;
-                list2 = ClientSynBusiness.CheckProduct(false, num);
-                if (list2 == null)
+                page++;
+                pageProducts = ClientSynBusiness.CheckProduct(false, page);
+                if (pageProducts == null)
                 {
-                    flag = false;
+                    morePages = false;
                 }
                 else
                 {
-                    flag = (list2.Count >= 5000);
+                    morePages = (pageProducts.Count >= 5000);
                     // A page with no rows adds nothing. A null page ends the loop without adding
                     // anything.
-                    list.AddRange(list2);
+                    products.AddRange(pageProducts);
                 }
             }
-            while (flag);
+            while (morePages);
             // Only replace the table when at least one row arrived, so an empty reply cannot wipe
             // the local products.
-            if (Enumerable.Count<t_bi_product_Model>(list) > 0)
+            if (products.Count > 0)
             {
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(1446472676 ^ 1446472730));
-                clientSynBusiness.UpdateALL<t_bi_product_Model>(StringResolver.Lookup.Resolve(779841804 << 1 ^ 1559684602), list);
+                compareSynBusiness.UpdateALL<t_bi_product_Model>(StringResolver.Lookup.Resolve(779841804 << 1 ^ 1559684602), products);
             }
         }
 
@@ -430,63 +427,61 @@ namespace TelriVo.Update
         {
             DateTime dateTime = Convert.ToDateTime(CommBusiness.RequestSynDataTime);
             dateTime = dateTime.AddSeconds(-30.0);
-            ICompareSynBusiness clientSynBusiness = new CompareSynBusiness();
-            bool flag = false;
-            int num = 0;
-            num = 0;
-            long num2 = 1L;
+            bool morePages = false;
+            int page = 0;
+            long sequence = 1L;
             // Label ids are built as this timestamp plus a counter that keeps rising across all
             // pages. With a timestamp of 1700000000, the first label gets 1700000001 and the next
             // 1700000002, so ids stay unique within one run. The base is never below the last id
             // handed out, so a later run within the same seconds does not repeat them.
             long tenTimestamp = Math.Max(long.Parse(CommBusiness.GetTenTimestamp()), lastLabelId);
-            List<t_bi_product_Model> list = new List<t_bi_product_Model>();
-            List<t_bi_product_Model> list2 = new List<t_bi_product_Model>();
-            List<t_label_queue_info_Model> list3 = new List<t_label_queue_info_Model>();
-            List<t_label_queue_info_Model> list4 = new List<t_label_queue_info_Model>();
+            List<t_bi_product_Model> pageProducts = new List<t_bi_product_Model>();
+            List<t_bi_product_Model> products = new List<t_bi_product_Model>();
+            List<t_label_queue_info_Model> pageLabels = new List<t_label_queue_info_Model>();
+            List<t_label_queue_info_Model> labels = new List<t_label_queue_info_Model>();
             do
             {
-                num++;
-                list = ClientSynBusiness.CheckProduct(true, num);
+                page++;
+                pageProducts = ClientSynBusiness.CheckProduct(true, page);
                 // Labels are fetched with the same page number as the products.
-                list3 = ClientSynBusiness.CheckLabelInfo(true, num);
-                foreach (t_label_queue_info_Model t_label_queue_info_Model in list3)
+                pageLabels = ClientSynBusiness.CheckLabelInfo(true, page);
+                foreach (t_label_queue_info_Model label in pageLabels)
                 {
-                    t_label_queue_info_Model.id = tenTimestamp + num2;
-                    lastLabelId = t_label_queue_info_Model.id;
-                    t_label_queue_info_Model.sid = CommBusiness.systemParam.sid;
-                    t_label_queue_info_Model.spid = CommBusiness.systemParam.spid;
-                    t_label_queue_info_Model.storename = CommBusiness.systemParam.StoreInfo.name;
+                    label.id = tenTimestamp + sequence;
+                    lastLabelId = label.id;
+                    label.sid = CommBusiness.systemParam.sid;
+                    label.spid = CommBusiness.systemParam.spid;
+                    label.storename = CommBusiness.systemParam.StoreInfo.name;
                     // Every label row is stamped with this store's ids and name, and with the
                     // current time.
-                    t_label_queue_info_Model.ssendflagid = DateTime.Now.ToString(StringResolver.Lookup.Resolve(unchecked(1640900522 - 1425271577) ^ 215626929));
-                    t_label_queue_info_Model.updaterecinfo = StringResolver.Lookup.Resolve(unchecked(911377298 - 347010521) ^ 564364799) + t_label_queue_info_Model.sellprice.ToString() + StringResolver.Lookup.Resolve(-2531929 ^ -2533889) + t_label_queue_info_Model.promotionprice.ToString();
-                    t_label_queue_info_Model.operatetime = new DateTime?(DateTime.Now);
-                    num2 += 1L;
+                    label.ssendflagid = DateTime.Now.ToString(StringResolver.Lookup.Resolve(unchecked(1640900522 - 1425271577) ^ 215626929));
+                    label.updaterecinfo = StringResolver.Lookup.Resolve(unchecked(911377298 - 347010521) ^ 564364799) + label.sellprice.ToString() + StringResolver.Lookup.Resolve(-2531929 ^ -2533889) + label.promotionprice.ToString();
+                    label.operatetime = new DateTime?(DateTime.Now);
+                    sequence += 1L;
                 }
-                list4.AddRange(list3);
-                if (list == null)
+                labels.AddRange(pageLabels);
+                if (pageProducts == null)
                 {
-                    flag = false;
+                    morePages = false;
                 }
                 else
                 {
-                    flag = (list.Count >= 5000);
-                    if (Enumerable.Count<t_bi_product_Model>(list) > 0)
+                    morePages = (pageProducts.Count >= 5000);
+                    if (pageProducts.Count > 0)
                     {
-                        list2.AddRange(list);
+                        products.AddRange(pageProducts);
                     }
                 }
             }
-            while (flag);
+            while (morePages);
             // Labels are saved only when products came back. If there are labels but no product
             // rows, nothing is written.
-            if (Enumerable.Count<t_bi_product_Model>(list2) > 0)
+            if (products.Count > 0)
             {
-                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-730605298 ^ -730603904) + Enumerable.Count<t_bi_product_Model>(list2).ToString() + StringResolver.Lookup.Resolve(unchecked(-(-926635990)) ^ 926634110));
+                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-730605298 ^ -730603904) + products.Count.ToString() + StringResolver.Lookup.Resolve(unchecked(-(-926635990)) ^ 926634110));
                 DBBusiness.ParamBusiness.UpdateParameter(new t_bi_parameter_Model(0, 0, Constants.LAST_PRODREQUEST_TIME, DateTime.Now.ToString(StringResolver.Lookup.Resolve(-1723705310 >> 1 ^ -861852759)), Constants.SYS_PARAMETER));
-                DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(StringResolver.Lookup.Resolve(-980565590 ^ -980564408), "", list2, string.Empty);
-                DBBusiness.UpdateDataBusiness.UpdateLabelQueueInfo(list4);
+                DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(StringResolver.Lookup.Resolve(-980565590 ^ -980564408), "", products, string.Empty);
+                DBBusiness.UpdateDataBusiness.UpdateLabelQueueInfo(labels);
             }
         }
 
@@ -494,19 +489,19 @@ namespace TelriVo.Update
         /// Keeps the server's request time both in memory and as a stored parameter. The in-memory
         /// value is set first, so it holds even if the database write fails.
         /// </summary>
-        private static void UpdateRequestTime(string text)
+        private static void UpdateRequestTime(string requestTime)
         {
-            CommBusiness.RequestSynDataTime = text;
-            t_bi_parameter_Model t_bi_parameter_Model = new t_bi_parameter_Model();
-            t_bi_parameter_Model.sid = 0;
-            t_bi_parameter_Model.spid = 0;
-            t_bi_parameter_Model.code = StringResolver.Lookup.Resolve(1230823240 ^ 1230821156);
-            t_bi_parameter_Model.value = text;
-            t_bi_parameter_Model.createtime = CommBusiness.GetNow();
-            t_bi_parameter_Model.updatetime = CommBusiness.GetNow();
+            CommBusiness.RequestSynDataTime = requestTime;
+            t_bi_parameter_Model parameter = new t_bi_parameter_Model();
+            parameter.sid = 0;
+            parameter.spid = 0;
+            parameter.code = StringResolver.Lookup.Resolve(1230823240 ^ 1230821156);
+            parameter.value = requestTime;
+            parameter.createtime = CommBusiness.GetNow();
+            parameter.updatetime = CommBusiness.GetNow();
             try
             {
-                DBService.UpdateParameter(t_bi_parameter_Model);
+                DBService.UpdateParameter(parameter);
             }
             catch (Exception ex)
             {
@@ -520,35 +515,34 @@ namespace TelriVo.Update
         /// </summary>
         private static void DownloadAdvertImages(JObject o)
         {
-            string text2 = string.Empty;
+            string type = string.Empty;
             if (o[StringResolver.Lookup.Resolve(2112203083 ^ 2112201095)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(1820442116 ^ 1820440264)].ToString()))
             {
-                text2 = o[StringResolver.Lookup.Resolve(1412724516 >> 6 ^ 22075664)].ToString();
+                type = o[StringResolver.Lookup.Resolve(1412724516 >> 6 ^ 22075664)].ToString();
             }
-            if (string.IsNullOrWhiteSpace(text2))
+            if (string.IsNullOrWhiteSpace(type))
             {
                 return;
             }
             try
             {
-                if (text2 == StringResolver.Lookup.Resolve(133583343 ^ 133585203))
+                if (type == StringResolver.Lookup.Resolve(133583343 ^ 133585203))
                 {
                     // Each download goes into a new folder numbered by this counter, so it never
                     // overwrites images that may still be shown. The counter is not persisted, so
                     // numbering starts again when the process restarts.
                     CommBusiness.iAdverDownNums++;
-                    string text3 = AppDomain.CurrentDomain.BaseDirectory + StringResolver.Lookup.Resolve(1573015827 ^ 1573017627) + CommBusiness.iAdverDownNums.ToString() + StringResolver.Lookup.Resolve(unchecked(-1838622490 - 243985886) ^ -2082610644);
-                    if (!Directory.Exists(text3))
+                    string folder = AppDomain.CurrentDomain.BaseDirectory + StringResolver.Lookup.Resolve(1573015827 ^ 1573017627) + CommBusiness.iAdverDownNums.ToString() + StringResolver.Lookup.Resolve(unchecked(-1838622490 - 243985886) ^ -2082610644);
+                    if (!Directory.Exists(folder))
                     {
-                        Directory.CreateDirectory(text3);
+                        Directory.CreateDirectory(folder);
                     }
-                    List<t_bi_advert_material_Model> list = null;
-                    list = ClientSynBusiness.DownAdvertSignTable(true);
+                    List<t_bi_advert_material_Model> materials = ClientSynBusiness.DownAdvertSignTable(true);
                     // This assumes the list is never null. A null list throws, and the catch below
                     // logs that.
-                    if (list.Count > 0)
+                    if (materials.Count > 0)
                     {
-                        CommBusiness.imgBusiness.DownAdvertImageSpec(list, AppDomain.CurrentDomain.BaseDirectory + StringResolver.Lookup.Resolve(571566289 ^ -1245395618 ^ -1747606393) + CommBusiness.iAdverDownNums.ToString() + StringResolver.Lookup.Resolve(~2042313509 ^ -2042311170));
+                        CommBusiness.imgBusiness.DownAdvertImageSpec(materials, AppDomain.CurrentDomain.BaseDirectory + StringResolver.Lookup.Resolve(571566289 ^ -1245395618 ^ -1747606393) + CommBusiness.iAdverDownNums.ToString() + StringResolver.Lookup.Resolve(~2042313509 ^ -2042311170));
                     }
                     // This flag is set even when the list was empty, so whoever reads it sees that
                     // a download round finished.
@@ -568,28 +562,28 @@ namespace TelriVo.Update
         /// </summary>
         private static void UpdateDepartData(JObject o)
         {
-            string text = string.Empty;
+            string tableName = string.Empty;
             if (o[StringResolver.Lookup.Resolve(-1904261900 ^ -1904260040)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(1172977151 ^ 834147153 ^ 1951542882)].ToString()))
             {
-                text = o[StringResolver.Lookup.Resolve(-2108163843 ^ -2108166095)].ToString();
+                tableName = o[StringResolver.Lookup.Resolve(-2108163843 ^ -2108166095)].ToString();
             }
-            string text2 = string.Empty;
+            string data = string.Empty;
             if (o[StringResolver.Lookup.Resolve(unchecked(-(1339025124)) ^ -1339024086)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(715874732 ^ 715875738)].ToString()))
             {
-                text2 = o[StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951540900)].ToString();
+                data = o[StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951540900)].ToString();
             }
-            if (string.IsNullOrWhiteSpace(text) || string.IsNullOrWhiteSpace(text2))
+            if (string.IsNullOrWhiteSpace(tableName) || string.IsNullOrWhiteSpace(data))
             {
                 return;
             }
-            Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(unchecked(930234079 - -1974827437) ^ -1389907480) + text);
+            Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(unchecked(930234079 - -1974827437) ^ -1389907480) + tableName);
             try
             {
-                UpdateTableService.DepartUpdate(text, text2);
+                UpdateTableService.DepartUpdate(tableName, data);
             }
             catch (Exception ex)
             {
-                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(65742416 ^ 65744856) + text + StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951542060) + ex.Message);
+                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(65742416 ^ 65744856) + tableName + StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951542060) + ex.Message);
             }
         }
 
@@ -599,106 +593,106 @@ namespace TelriVo.Update
         /// </summary>
         private static void UpdateProductWithLabels(JObject o)
         {
-            string text = string.Empty;
-            int num = 0;
+            string tableName = string.Empty;
+            int senderSid = 0;
             // The sender sid defaults to 0 and the target defaults to -1. A message that lacks
-            // both fields can therefore never pass the num == num2 test.
-            int num2 = -1;
+            // both fields can therefore never pass the senderSid == targetSid test.
+            int targetSid = -1;
             if (o[StringResolver.Lookup.Resolve(~-364189831 ^ 364187968)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(-2108163843 ^ -2108165829)].ToString()))
             {
-                num = Convert.ToInt32(o[StringResolver.Lookup.Resolve(-1193204012 ^ -1193201902)].ToString());
+                senderSid = Convert.ToInt32(o[StringResolver.Lookup.Resolve(-1193204012 ^ -1193201902)].ToString());
             }
             if (o[StringResolver.Lookup.Resolve(unchecked(-(1719879509)) ^ -1719881349)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(716285185 ^ 716287185)].ToString()))
             {
-                num2 = Convert.ToInt32(o[StringResolver.Lookup.Resolve(2068760598 ^ 2068758982)].ToString());
+                targetSid = Convert.ToInt32(o[StringResolver.Lookup.Resolve(2068760598 ^ 2068758982)].ToString());
             }
             if (o[StringResolver.Lookup.Resolve(681003521 ^ -1376029525 ^ -2056505754)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(-1013327625 ^ -1013329861)].ToString()))
             {
-                text = o[StringResolver.Lookup.Resolve(933848265 ^ 933850117)].ToString();
+                tableName = o[StringResolver.Lookup.Resolve(933848265 ^ 933850117)].ToString();
             }
-            string msg = string.Empty;
+            string data = string.Empty;
             if (o[StringResolver.Lookup.Resolve(-2045533325 >> 6 ^ -31962437)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(unchecked(-1986731381 + 303202274) ^ -1683528101)].ToString()))
             {
-                msg = o[StringResolver.Lookup.Resolve(-786849655 ^ -786848577)].ToString();
+                data = o[StringResolver.Lookup.Resolve(-786849655 ^ -786848577)].ToString();
             }
-            string msg2 = string.Empty;
+            string otherData = string.Empty;
             if (o[StringResolver.Lookup.Resolve(-595104084 ^ -595105042)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(-1632671202 >> 6 ^ -25511446)].ToString()))
             {
-                msg2 = o[StringResolver.Lookup.Resolve(-980565590 ^ -980564504)].ToString();
+                otherData = o[StringResolver.Lookup.Resolve(-980565590 ^ -980564504)].ToString();
             }
-            if (string.IsNullOrWhiteSpace(text) || string.IsNullOrWhiteSpace(msg))
+            if (string.IsNullOrWhiteSpace(tableName) || string.IsNullOrWhiteSpace(data))
             {
                 return;
             }
-            Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-786849655 ^ -786847403) + text + StringResolver.Lookup.Resolve(-2051631494 ^ -2051629966) + msg);
+            Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-786849655 ^ -786847403) + tableName + StringResolver.Lookup.Resolve(-2051631494 ^ -2051629966) + data);
             try
             {
-                if (text == StringResolver.Lookup.Resolve(-1165094931 ^ -1165096945))
+                if (tableName == StringResolver.Lookup.Resolve(-1165094931 ^ -1165096945))
                 {
-                    long num3 = 1L;
+                    long sequence = 1L;
                     long tenTimestamp = Math.Max(long.Parse(CommBusiness.GetTenTimestamp()), lastLabelId);
                     // A message from this store's own sid is applied as sent. A message from
                     // another sid is applied only when its sender and target are the same store,
                     // and then the product is fetched again from the server first.
-                    if (CommBusiness.systemParam.sid == num)
+                    if (CommBusiness.systemParam.sid == senderSid)
                     {
-                        UpdateTableService.Update(text, msg, msg2);
-                        List<t_bi_product_Model> list = JsonConvert.DeserializeObject<List<t_bi_product_Model>>(msg);
-                        List<t_label_queue_info_Model> list2 = JsonConvert.DeserializeObject<List<t_label_queue_info_Model>>(msg);
+                        UpdateTableService.Update(tableName, data, otherData);
+                        List<t_bi_product_Model> products = JsonConvert.DeserializeObject<List<t_bi_product_Model>>(data);
+                        List<t_label_queue_info_Model> labels = JsonConvert.DeserializeObject<List<t_label_queue_info_Model>>(data);
                         // Label rows are queued only when the first product row has a product id.
                         // An empty list or a blank id skips the label queue entirely.
-                        if (list != null && list.Count > 0 && !string.IsNullOrWhiteSpace(list[0].productid))
+                        if (products != null && products.Count > 0 && !string.IsNullOrWhiteSpace(products[0].productid))
                         {
-                            foreach (t_label_queue_info_Model t_label_queue_info_Model in list2)
+                            foreach (t_label_queue_info_Model label in labels)
                             {
-                                t_label_queue_info_Model.id = tenTimestamp + num3;
-                                lastLabelId = t_label_queue_info_Model.id;
-                                t_label_queue_info_Model.sid = CommBusiness.systemParam.sid;
-                                t_label_queue_info_Model.spid = CommBusiness.systemParam.spid;
-                                t_label_queue_info_Model.storename = CommBusiness.systemParam.StoreInfo.name;
-                                t_label_queue_info_Model.ssendflagid = DateTime.Now.ToString(StringResolver.Lookup.Resolve(unchecked(-(-729743782)) ^ 729745798));
-                                t_label_queue_info_Model.updaterecinfo = StringResolver.Lookup.Resolve(-2043600351 ^ -2043598233) + t_label_queue_info_Model.sellprice.ToString() + StringResolver.Lookup.Resolve(~-1717477484 ^ 1717479475) + t_label_queue_info_Model.promotionprice.ToString();
-                                t_label_queue_info_Model.operatetime = new DateTime?(DateTime.Now);
-                                num3 += 1L;
+                                label.id = tenTimestamp + sequence;
+                                lastLabelId = label.id;
+                                label.sid = CommBusiness.systemParam.sid;
+                                label.spid = CommBusiness.systemParam.spid;
+                                label.storename = CommBusiness.systemParam.StoreInfo.name;
+                                label.ssendflagid = DateTime.Now.ToString(StringResolver.Lookup.Resolve(unchecked(-(-729743782)) ^ 729745798));
+                                label.updaterecinfo = StringResolver.Lookup.Resolve(-2043600351 ^ -2043598233) + label.sellprice.ToString() + StringResolver.Lookup.Resolve(~-1717477484 ^ 1717479475) + label.promotionprice.ToString();
+                                label.operatetime = new DateTime?(DateTime.Now);
+                                sequence += 1L;
                             }
-                            DBBusiness.UpdateDataBusiness.UpdateLabelQueueInfo(list2);
+                            DBBusiness.UpdateDataBusiness.UpdateLabelQueueInfo(labels);
                         }
                     }
-                    else if (num == num2)
+                    else if (senderSid == targetSid)
                     {
-                        List<t_bi_product_Model> list3 = JsonConvert.DeserializeObject<List<t_bi_product_Model>>(msg);
-                        List<t_label_queue_info_Model> list4 = JsonConvert.DeserializeObject<List<t_label_queue_info_Model>>(msg);
-                        if (list3 != null && list3.Count > 0 && !string.IsNullOrWhiteSpace(list3[0].productid))
+                        List<t_bi_product_Model> products = JsonConvert.DeserializeObject<List<t_bi_product_Model>>(data);
+                        List<t_label_queue_info_Model> labels = JsonConvert.DeserializeObject<List<t_label_queue_info_Model>>(data);
+                        if (products != null && products.Count > 0 && !string.IsNullOrWhiteSpace(products[0].productid))
                         {
                             // The server's copy of the product takes the place of the pushed
                             // payload, but only when the reply has a non-blank value. Otherwise
                             // the pushed payload is used.
-                            JObject jobject = (JObject)JsonConvert.DeserializeObject(ClientSynBusiness.GetServerProductInfo(list3[0].productid));
-                            if (jobject[StringResolver.Lookup.Resolve(553602995 ^ 553601925)] != null && !string.IsNullOrWhiteSpace(jobject[StringResolver.Lookup.Resolve(-2043600351 ^ -2043599337)].ToString()))
+                            JObject serverProduct = (JObject)JsonConvert.DeserializeObject(ClientSynBusiness.GetServerProductInfo(products[0].productid));
+                            if (serverProduct[StringResolver.Lookup.Resolve(553602995 ^ 553601925)] != null && !string.IsNullOrWhiteSpace(serverProduct[StringResolver.Lookup.Resolve(-2043600351 ^ -2043599337)].ToString()))
                             {
-                                msg = jobject[StringResolver.Lookup.Resolve(840494594 << 2 ^ -932987842)].ToString();
+                                data = serverProduct[StringResolver.Lookup.Resolve(840494594 << 2 ^ -932987842)].ToString();
                             }
-                            DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(text, StringResolver.Lookup.Resolve(1820442116 ^ 1820439582) + msg + StringResolver.Lookup.Resolve(1446472676 ^ 1446470084), null, string.Empty);
-                            foreach (t_label_queue_info_Model t_label_queue_info_Model2 in list4)
+                            DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(tableName, StringResolver.Lookup.Resolve(1820442116 ^ 1820439582) + data + StringResolver.Lookup.Resolve(1446472676 ^ 1446470084), null, string.Empty);
+                            foreach (t_label_queue_info_Model label in labels)
                             {
-                                t_label_queue_info_Model2.id = tenTimestamp + num3;
-                                lastLabelId = t_label_queue_info_Model2.id;
-                                t_label_queue_info_Model2.sid = CommBusiness.systemParam.sid;
-                                t_label_queue_info_Model2.spid = CommBusiness.systemParam.spid;
-                                t_label_queue_info_Model2.storename = CommBusiness.systemParam.StoreInfo.name;
-                                t_label_queue_info_Model2.ssendflagid = DateTime.Now.ToString(StringResolver.Lookup.Resolve(-1632671202 >> 6 ^ -25512568));
-                                t_label_queue_info_Model2.updaterecinfo = StringResolver.Lookup.Resolve(-1935935947 ^ -1935933837) + t_label_queue_info_Model2.sellprice.ToString() + StringResolver.Lookup.Resolve(-1880294912 ^ -1067839749 ^ 1337392291) + t_label_queue_info_Model2.promotionprice.ToString();
-                                t_label_queue_info_Model2.operatetime = new DateTime?(DateTime.Now);
-                                num3 += 1L;
+                                label.id = tenTimestamp + sequence;
+                                lastLabelId = label.id;
+                                label.sid = CommBusiness.systemParam.sid;
+                                label.spid = CommBusiness.systemParam.spid;
+                                label.storename = CommBusiness.systemParam.StoreInfo.name;
+                                label.ssendflagid = DateTime.Now.ToString(StringResolver.Lookup.Resolve(-1632671202 >> 6 ^ -25512568));
+                                label.updaterecinfo = StringResolver.Lookup.Resolve(-1935935947 ^ -1935933837) + label.sellprice.ToString() + StringResolver.Lookup.Resolve(-1880294912 ^ -1067839749 ^ 1337392291) + label.promotionprice.ToString();
+                                label.operatetime = new DateTime?(DateTime.Now);
+                                sequence += 1L;
                             }
-                            DBBusiness.UpdateDataBusiness.UpdateLabelQueueInfo(list4);
+                            DBBusiness.UpdateDataBusiness.UpdateLabelQueueInfo(labels);
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(480527073 << 3 ^ -450749138) + text + StringResolver.Lookup.Resolve(1264852962 ^ 1264850524) + ex.Message);
+                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(480527073 << 3 ^ -450749138) + tableName + StringResolver.Lookup.Resolve(1264852962 ^ 1264850524) + ex.Message);
             }
         }
 
@@ -708,34 +702,34 @@ namespace TelriVo.Update
         /// </summary>
         private static void UpdateTableData(JObject o)
         {
-            string text = string.Empty;
-            int num = 0;
+            string tableName = string.Empty;
+            int senderSid = 0;
             // Same defaults as in UpdateProductWithLabels: 0 and -1 never match, so a message
             // without sender and target fields is not treated as addressed to itself.
-            int num2 = -1;
+            int targetSid = -1;
             if (o[StringResolver.Lookup.Resolve(-872036980 ^ -872035254)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(unchecked(-(1719879509)) ^ -1719881363)].ToString()))
             {
-                num = Convert.ToInt32(o[StringResolver.Lookup.Resolve(-1210360525 ^ -1210362635)].ToString());
+                senderSid = Convert.ToInt32(o[StringResolver.Lookup.Resolve(-1210360525 ^ -1210362635)].ToString());
             }
             if (o[StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951542086)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(715874732 ^ 715876476)].ToString()))
             {
-                num2 = Convert.ToInt32(o[StringResolver.Lookup.Resolve(1172977151 ^ 834147153 ^ 1951543166)].ToString());
+                targetSid = Convert.ToInt32(o[StringResolver.Lookup.Resolve(1172977151 ^ 834147153 ^ 1951543166)].ToString());
             }
             if (o[StringResolver.Lookup.Resolve(unchecked(-855503781 - 2030542891) ^ 1408918780)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(885029545 ^ 885027429)].ToString()))
             {
-                text = o[StringResolver.Lookup.Resolve(1573015827 ^ 1573018079)].ToString();
+                tableName = o[StringResolver.Lookup.Resolve(1573015827 ^ 1573018079)].ToString();
             }
-            string msg = string.Empty;
+            string data = string.Empty;
             if (o[StringResolver.Lookup.Resolve(unchecked(-2077823038 + 1223787336) ^ -854034628)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(-161309415 ^ -161310417)].ToString()))
             {
-                msg = o[StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951540900)].ToString();
+                data = o[StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951540900)].ToString();
             }
-            string msg2 = string.Empty;
+            string otherData = string.Empty;
             if (o[StringResolver.Lookup.Resolve(unchecked(-2077823038 + 1223787336) ^ -854034616)] != null && !string.IsNullOrWhiteSpace(o[StringResolver.Lookup.Resolve(~-891945662 ^ 891946751)].ToString()))
             {
-                msg2 = o[StringResolver.Lookup.Resolve(-1490993700 >> 2 ^ -372749515)].ToString();
+                otherData = o[StringResolver.Lookup.Resolve(-1490993700 >> 2 ^ -372749515)].ToString();
             }
-            if (string.IsNullOrWhiteSpace(text) || string.IsNullOrWhiteSpace(msg))
+            if (string.IsNullOrWhiteSpace(tableName) || string.IsNullOrWhiteSpace(data))
             {
                 return;
             }
@@ -743,34 +737,34 @@ namespace TelriVo.Update
             // were skipped during a data exchange.
             if (CommBusiness.IsDataExchanging)
             {
-                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(933848265 ^ 933850389) + text + StringResolver.Lookup.Resolve(-664690580 ^ -664688072));
+                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(933848265 ^ 933850389) + tableName + StringResolver.Lookup.Resolve(-664690580 ^ -664688072));
                 return;
             }
-            Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(unchecked(-686520422 + 1699743422) ^ 1013221252) + text + StringResolver.Lookup.Resolve(1405735660 << 1 ^ -1483493468) + msg2 + StringResolver.Lookup.Resolve(-1172394342 ^ -1172397054) + msg);
+            Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(unchecked(-686520422 + 1699743422) ^ 1013221252) + tableName + StringResolver.Lookup.Resolve(1405735660 << 1 ^ -1483493468) + otherData + StringResolver.Lookup.Resolve(-1172394342 ^ -1172397054) + data);
             try
             {
-                if (text == StringResolver.Lookup.Resolve(unchecked(419413421 - -2130015187) ^ -1745537438))
+                if (tableName == StringResolver.Lookup.Resolve(unchecked(419413421 - -2130015187) ^ -1745537438))
                 {
-                    if (CommBusiness.systemParam.sid == num)
+                    if (CommBusiness.systemParam.sid == senderSid)
                     {
-                        UpdateTableService.Update(text, msg, msg2);
+                        UpdateTableService.Update(tableName, data, otherData);
                     }
-                    else if (num == num2)
+                    else if (senderSid == targetSid)
                     {
-                        List<t_bi_product_Model> list = JsonConvert.DeserializeObject<List<t_bi_product_Model>>(msg);
-                        if (list != null && list.Count > 0 && !string.IsNullOrWhiteSpace(list[0].productid))
+                        List<t_bi_product_Model> products = JsonConvert.DeserializeObject<List<t_bi_product_Model>>(data);
+                        if (products != null && products.Count > 0 && !string.IsNullOrWhiteSpace(products[0].productid))
                         {
-                            JObject jobject = (JObject)JsonConvert.DeserializeObject(ClientSynBusiness.GetServerProductInfo(list[0].productid));
-                            if (jobject[StringResolver.Lookup.Resolve(unchecked(-(666394027)) ^ -666392989)] != null && !string.IsNullOrWhiteSpace(jobject[StringResolver.Lookup.Resolve(unchecked(120203941 + 1080748151) ^ 1200953130)].ToString()))
+                            JObject serverProduct = (JObject)JsonConvert.DeserializeObject(ClientSynBusiness.GetServerProductInfo(products[0].productid));
+                            if (serverProduct[StringResolver.Lookup.Resolve(unchecked(-(666394027)) ^ -666392989)] != null && !string.IsNullOrWhiteSpace(serverProduct[StringResolver.Lookup.Resolve(unchecked(120203941 + 1080748151) ^ 1200953130)].ToString()))
                             {
-                                msg = jobject[StringResolver.Lookup.Resolve(140559502 ^ -245224533 ^ -117249261)].ToString();
+                                data = serverProduct[StringResolver.Lookup.Resolve(140559502 ^ -245224533 ^ -117249261)].ToString();
                             }
-                            DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(text, StringResolver.Lookup.Resolve(-2045533325 >> 6 ^ -31964009) + msg + StringResolver.Lookup.Resolve(unchecked(-855503781 - 2030542891) ^ 1408919056), null, string.Empty);
+                            DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(tableName, StringResolver.Lookup.Resolve(-2045533325 >> 6 ^ -31964009) + data + StringResolver.Lookup.Resolve(unchecked(-855503781 - 2030542891) ^ 1408919056), null, string.Empty);
                             // The in-memory list gets the server JSON (or the pushed JSON), so it
                             // matches what was just written to the table.
                             if (UpdateProgram.updateMemoryProducts != null)
                             {
-                                UpdateProgram.updateMemoryProducts(msg, 0);
+                                UpdateProgram.updateMemoryProducts(data, 0);
                             }
                             ReceiveMethod.UpdateRabbitFlag();
                         }
@@ -780,12 +774,12 @@ namespace TelriVo.Update
                 {
                     // Every table other than products is passed straight to the generic update,
                     // with no sid checks.
-                    UpdateTableService.Update(text, msg, msg2);
+                    UpdateTableService.Update(tableName, data, otherData);
                 }
             }
             catch (Exception ex)
             {
-                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(1862066598 ^ 1862069120) + text + StringResolver.Lookup.Resolve(-1850597520 ^ -1850599730) + ex.ToString());
+                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(1862066598 ^ 1862069120) + tableName + StringResolver.Lookup.Resolve(-1850597520 ^ -1850599730) + ex.ToString());
             }
         }
 
@@ -795,31 +789,31 @@ namespace TelriVo.Update
         /// </summary>
         public static void UpdateRabbitFlag()
         {
-            t_bi_parameter_Model t_bi_parameter_Model = new t_bi_parameter_Model();
-            t_bi_parameter_Model.sid = 0;
-            t_bi_parameter_Model.spid = 0;
-            t_bi_parameter_Model.code = StringResolver.Lookup.Resolve(-353504008 ^ -353501614);
-            t_bi_parameter_Model.value = StringResolver.Lookup.Resolve(unchecked(-(-729743782)) ^ 729744348);
-            t_bi_parameter_Model.createtime = CommBusiness.GetNow();
-            t_bi_parameter_Model.updatetime = CommBusiness.GetNow();
+            t_bi_parameter_Model parameter = new t_bi_parameter_Model();
+            parameter.sid = 0;
+            parameter.spid = 0;
+            parameter.code = StringResolver.Lookup.Resolve(-353504008 ^ -353501614);
+            parameter.value = StringResolver.Lookup.Resolve(unchecked(-(-729743782)) ^ 729744348);
+            parameter.createtime = CommBusiness.GetNow();
+            parameter.updatetime = CommBusiness.GetNow();
             try
             {
-                DBService.UpdateParameter(t_bi_parameter_Model);
+                DBService.UpdateParameter(parameter);
             }
             catch (Exception ex)
             {
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(~-1673856703 ^ 1673858160) + ex.Message);
             }
-            t_bi_parameter_Model t_bi_parameter_Model2 = new t_bi_parameter_Model();
-            t_bi_parameter_Model2.sid = 0;
-            t_bi_parameter_Model2.spid = 0;
-            t_bi_parameter_Model2.code = StringResolver.Lookup.Resolve(-2103038245 ^ -2103040547);
-            t_bi_parameter_Model2.value = StringResolver.Lookup.Resolve(unchecked(-(-926635990)) ^ 926635436);
-            t_bi_parameter_Model2.createtime = CommBusiness.GetNow();
-            t_bi_parameter_Model2.updatetime = CommBusiness.GetNow();
+            t_bi_parameter_Model secondParameter = new t_bi_parameter_Model();
+            secondParameter.sid = 0;
+            secondParameter.spid = 0;
+            secondParameter.code = StringResolver.Lookup.Resolve(-2103038245 ^ -2103040547);
+            secondParameter.value = StringResolver.Lookup.Resolve(unchecked(-(-926635990)) ^ 926635436);
+            secondParameter.createtime = CommBusiness.GetNow();
+            secondParameter.updatetime = CommBusiness.GetNow();
             try
             {
-                DBService.UpdateParameter(t_bi_parameter_Model2);
+                DBService.UpdateParameter(secondParameter);
             }
             catch (Exception ex2)
             {
@@ -850,10 +844,10 @@ namespace TelriVo.Update
             {
                 // The cast assumes the nested value is a JSON object. Any other token throws, and
                 // nothing in this method catches it.
-                JObject jobject = (JObject)obj[StringResolver.Lookup.Resolve(1230823240 ^ 1230822270)];
-                if (jobject[StringResolver.Lookup.Resolve(-664690580 ^ -664687870)] != null && !string.IsNullOrWhiteSpace(jobject[StringResolver.Lookup.Resolve(682789124 ^ 682787434)].ToString()))
+                JObject report = (JObject)obj[StringResolver.Lookup.Resolve(1230823240 ^ 1230822270)];
+                if (report[StringResolver.Lookup.Resolve(-664690580 ^ -664687870)] != null && !string.IsNullOrWhiteSpace(report[StringResolver.Lookup.Resolve(682789124 ^ 682787434)].ToString()))
                 {
-                    ClientSynBusiness.UpdateServerUpLoadFlag(jobject[StringResolver.Lookup.Resolve(-2051631494 ^ -2051629804)].ToString());
+                    ClientSynBusiness.UpdateServerUpLoadFlag(report[StringResolver.Lookup.Resolve(-2051631494 ^ -2051629804)].ToString());
                 }
             }
         }
@@ -864,36 +858,36 @@ namespace TelriVo.Update
         /// </summary>
         public static void DeleteData(JObject obj)
         {
-            string text = string.Empty;
+            string type = string.Empty;
             if (obj[StringResolver.Lookup.Resolve(2112203083 ^ 2112201095)] != null && !string.IsNullOrWhiteSpace(obj[StringResolver.Lookup.Resolve(-2531929 ^ -2534037)].ToString()))
             {
-                text = obj[StringResolver.Lookup.Resolve(65742416 ^ 65744540)].ToString();
+                type = obj[StringResolver.Lookup.Resolve(65742416 ^ 65744540)].ToString();
             }
             // A delete-all request and a selective request are checked one after the other, not as
             // else-if. Both checks run, but only one type value can match.
-            if (text == StringResolver.Lookup.Resolve(-1880294912 ^ -1067839749 ^ 1337390721))
+            if (type == StringResolver.Lookup.Resolve(-1880294912 ^ -1067839749 ^ 1337390721))
             {
                 ReceiveMethod.UpdateRabbitDataFlag(Constants.RabbitDelALLDataFlag, StringResolver.Lookup.Resolve(2068760598 ^ 2068761196));
                 Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(1941388382 ^ -499232246 ^ -1853266654));
             }
-            if (text == StringResolver.Lookup.Resolve(unchecked(1905082219 + 964984292) ^ -1424900593) && obj[StringResolver.Lookup.Resolve(-(-7760240) ^ 7761222)] != null && !string.IsNullOrWhiteSpace(obj[StringResolver.Lookup.Resolve(-1210360525 ^ -1210361595)].ToString()))
+            if (type == StringResolver.Lookup.Resolve(unchecked(1905082219 + 964984292) ^ -1424900593) && obj[StringResolver.Lookup.Resolve(-(-7760240) ^ 7761222)] != null && !string.IsNullOrWhiteSpace(obj[StringResolver.Lookup.Resolve(-1210360525 ^ -1210361595)].ToString()))
             {
                 // The selective options arrive as a JSON string inside a nested object, so they
                 // are parsed a second time. Each option key must be present, or its ToString
                 // throws.
-                JObject jobject = (JObject)JsonConvert.DeserializeObject(((JObject)obj[StringResolver.Lookup.Resolve(718688422 ^ 718689424)])[StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951541514)].ToString());
-                if (jobject[StringResolver.Lookup.Resolve(1032729234 ^ -149030640 ^ -896286680)].ToString() == StringResolver.Lookup.Resolve(-1935935947 ^ -1935936433))
+                JObject options = (JObject)JsonConvert.DeserializeObject(((JObject)obj[StringResolver.Lookup.Resolve(718688422 ^ 718689424)])[StringResolver.Lookup.Resolve(-19120012 ^ 1970380062 ^ -1951541514)].ToString());
+                if (options[StringResolver.Lookup.Resolve(1032729234 ^ -149030640 ^ -896286680)].ToString() == StringResolver.Lookup.Resolve(-1935935947 ^ -1935936433))
                 {
                     ReceiveMethod.UpdateRabbitDataFlag(Constants.RabbitDelSaleDataFlag, StringResolver.Lookup.Resolve(-2108163843 ^ -2108163449));
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(-2103038245 ^ -2103040657));
                 }
-                if (jobject[StringResolver.Lookup.Resolve(-1723705310 >> 1 ^ -861853749)].ToString() == StringResolver.Lookup.Resolve(1853571331 ^ 1853571961))
+                if (options[StringResolver.Lookup.Resolve(-1723705310 >> 1 ^ -861853749)].ToString() == StringResolver.Lookup.Resolve(1853571331 ^ 1853571961))
                 {
                     ReceiveMethod.UpdateRabbitDataFlag(Constants.RabbitDelVIPDataFlag, StringResolver.Lookup.Resolve(-1580800966 ^ -1580800448));
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(933848265 ^ 933850925));
                 }
                 // Either of two option values sets the general delete flag.
-                if (jobject[StringResolver.Lookup.Resolve(745126308 ^ 745125294)].ToString() == StringResolver.Lookup.Resolve(553602995 ^ 553602505) || jobject[StringResolver.Lookup.Resolve(unchecked(930234079 - -1974827437) ^ -1389906792)].ToString() == StringResolver.Lookup.Resolve(745126308 ^ 745126878))
+                if (options[StringResolver.Lookup.Resolve(745126308 ^ 745125294)].ToString() == StringResolver.Lookup.Resolve(553602995 ^ 553602505) || options[StringResolver.Lookup.Resolve(unchecked(930234079 - -1974827437) ^ -1389906792)].ToString() == StringResolver.Lookup.Resolve(745126308 ^ 745126878))
                 {
                     ReceiveMethod.UpdateRabbitDataFlag(Constants.RabbitDelDataFlag, StringResolver.Lookup.Resolve(-2130695336 ^ -2130695902));
                     Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(2026042661 << 5 ^ 408856766));
@@ -907,16 +901,16 @@ namespace TelriVo.Update
         /// </summary>
         public static void UpdateRabbitDataFlag(string code, string value = "1")
         {
-            t_bi_parameter_Model t_bi_parameter_Model = new t_bi_parameter_Model();
-            t_bi_parameter_Model.sid = 0;
-            t_bi_parameter_Model.spid = 0;
-            t_bi_parameter_Model.code = code;
-            t_bi_parameter_Model.value = value;
-            t_bi_parameter_Model.createtime = CommBusiness.GetNow();
-            t_bi_parameter_Model.updatetime = CommBusiness.GetNow();
+            t_bi_parameter_Model parameter = new t_bi_parameter_Model();
+            parameter.sid = 0;
+            parameter.spid = 0;
+            parameter.code = code;
+            parameter.value = value;
+            parameter.createtime = CommBusiness.GetNow();
+            parameter.updatetime = CommBusiness.GetNow();
             try
             {
-                DBService.UpdateParameter(t_bi_parameter_Model);
+                DBService.UpdateParameter(parameter);
             }
             catch (Exception ex)
             {
@@ -936,35 +930,33 @@ namespace TelriVo.Update
             }
             DateTime dateTime = Convert.ToDateTime(CommBusiness.RequestSynDataTime);
             dateTime = dateTime.AddSeconds(-30.0);
-            ICompareSynBusiness clientSynBusiness = new CompareSynBusiness();
-            bool flag = false;
-            int num = 0;
-            num = 0;
-            List<t_bi_product_Model> list = new List<t_bi_product_Model>();
-            List<t_bi_product_Model> list2 = new List<t_bi_product_Model>();
+            bool morePages = false;
+            int page = 0;
+            List<t_bi_product_Model> pageProducts = new List<t_bi_product_Model>();
+            List<t_bi_product_Model> products = new List<t_bi_product_Model>();
             do
             {
-                num++;
-                list = ClientSynBusiness.CheckProduct(true, num);
-                if (list == null)
+                page++;
+                pageProducts = ClientSynBusiness.CheckProduct(true, page);
+                if (pageProducts == null)
                 {
-                    flag = false;
+                    morePages = false;
                 }
                 else
                 {
-                    flag = (list.Count >= 5000);
-                    if (Enumerable.Count<t_bi_product_Model>(list) > 0)
+                    morePages = (pageProducts.Count >= 5000);
+                    if (pageProducts.Count > 0)
                     {
-                        list2.AddRange(list);
+                        products.AddRange(pageProducts);
                     }
                 }
             }
-            while (flag);
-            if (Enumerable.Count<t_bi_product_Model>(list2) > 0)
+            while (morePages);
+            if (products.Count > 0)
             {
-                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(779841804 << 1 ^ 1559686852) + Enumerable.Count<t_bi_product_Model>(list2).ToString() + StringResolver.Lookup.Resolve(840494594 << 2 ^ -932986976));
+                Log4NetService.NotesToFile(StringResolver.Lookup.Resolve(779841804 << 1 ^ 1559686852) + products.Count.ToString() + StringResolver.Lookup.Resolve(840494594 << 2 ^ -932986976));
                 DBBusiness.ParamBusiness.UpdateParameter(new t_bi_parameter_Model(0, 0, Constants.LAST_PRODREQUEST_TIME, DateTime.Now.ToString(StringResolver.Lookup.Resolve(-2043600351 ^ -2043599463)), Constants.SYS_PARAMETER));
-                DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(StringResolver.Lookup.Resolve(unchecked(-(-1963179369)) ^ 1963178635), "", list2, string.Empty);
+                DBBusiness.UpdateDataBusiness.ReplaceDataAuto<t_bi_product_Model>(StringResolver.Lookup.Resolve(unchecked(-(-1963179369)) ^ 1963178635), "", products, string.Empty);
                 ReceiveMethod.UpdateRabbitFlag();
             }
         }

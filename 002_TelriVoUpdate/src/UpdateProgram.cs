@@ -59,13 +59,13 @@ namespace TelriVo.Update
                 Rabbit = new RabbitService(account, storecode, machno, log, subscribe);
                 try
                 {
-                    int reps = -1;
+                    int result = -1;
                     // The loop only ends when Receive2 returns 1. Any other result waits three
                     // seconds and tries again, so a lost connection is retried rather than ending
                     // the thread.
-                    while (reps != 1)
+                    while (result != 1)
                     {
-                        reps = Rabbit.Receive2(vertype);
+                        result = Rabbit.Receive2(vertype);
                         Thread.Sleep(3000);
                     }
                     Log4NetService.NotesToFile("UpdateProgram exit");
